@@ -338,7 +338,7 @@ namespace Jaltaren.strony.nowe.biblioteka
                         // refund stays 0, so the whole requested amount becomes own contribution.
                         switch (new_usluga.typ_uslugi.ToLower())
                         {
-                            case "usluga doradcza":
+                            case "usługa doradcza":
                             case "usługa doradcza - zdalnie":
                                 wklad_wlasny = 50M / 100M;
                                 refundacja = (1 - wklad_wlasny) * wartosc_dofinansowania_wnioskowana;
