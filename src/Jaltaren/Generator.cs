@@ -18,6 +18,13 @@ namespace Jaltaren
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            AktualizacjaLib.Clean_Old_Version();
+            // true: jest nowsza wersja (pobrana i uruchomiona albo odrzucona), ta się nie otwiera
+            if (AktualizacjaLib.SprawdzAktualizacje())
+            {
+                AktualizacjaLib.CloseForm();
+                return;
+            }
             Application.Run(new Form1());
         }
     }
