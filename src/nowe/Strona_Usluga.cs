@@ -15,7 +15,9 @@ namespace Jaltaren.strony.nowe
         {
             InitializeComponent();
             Usluga = _usluga;
-            str_usluga1.UstawDaneNaStronie(_usluga);
+            // Stronę wypełniamy tylko dla istniejących danych; nowa usługa ma same null.
+            if (!_usluga.czyPusty())
+                str_usluga1.UstawDaneNaStronie(_usluga);
         }
 
         private void Strona_Usluga_FormClosing(object sender, FormClosingEventArgs e)
