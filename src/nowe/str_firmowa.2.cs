@@ -18,6 +18,43 @@ namespace Jaltaren.strony.nowe
             base.Dispose(disposing);
         }     
 
+        private void d2_Click(object sender, System.EventArgs e)
+        {
+            ZapiszPozycje();
+            ShowRow2();
+            WczytajPozycje();
+        }
+
+        public void ShowRow2()
+        {
+            this.d2.Visible = false;
+            this.im2.Visible = true;
+            this.naz2.Visible = true;
+            this.fun2.Visible = true;
+            this.f2.Visible = true;
+            this.d3.Visible = true;
+            this.u2.Visible = true;
+        }
+
+        private void d3_Click(object sender, System.EventArgs e)
+        {
+            ZapiszPozycje();
+            ShowRow3();
+            WczytajPozycje();
+        }
+
+        public void ShowRow3()
+        {
+            this.d3.Visible = false;
+            this.u2.Visible = false;
+            this.im3.Visible = true;
+            this.naz3.Visible = true;
+            this.fun3.Visible = true;
+            this.f3.Visible = true;
+            this.d4.Visible = true;
+            this.u3.Visible = true;
+        }
+
         private void d4_Click(object sender, System.EventArgs e)
         {
             // Every handler that changes row visibility or layout runs ZapiszPozycje before the
@@ -33,14 +70,14 @@ namespace Jaltaren.strony.nowe
         /// </summary>
         public void ShowRow4()
         {
-            this.RowDownButton4.Visible = false;
-            this.RowUpButton3.Visible = false;
+            this.d4.Visible = false;
+            this.u3.Visible = false;
             this.im4.Visible = true;
-            this.PersonNameBox4.Visible = true;
+            this.naz4.Visible = true;
             this.fun4.Visible = true;
-            this.FunctionBox4.Visible = true;
-            this.RowDownButton5.Visible = true;
-            this.RowUpButton4.Visible = true;
+            this.f4.Visible = true;
+            this.d5.Visible = true;
+            this.u4.Visible = true;
         }
 
         private void d5_Click(object sender, System.EventArgs e)
@@ -55,13 +92,13 @@ namespace Jaltaren.strony.nowe
         /// </summary>
         public void ShowRow5()
         {
-            this.RowDownButton5.Visible = false;
-            this.RowUpButton4.Visible = false;
+            this.d5.Visible = false;
+            this.u4.Visible = false;
             this.im5.Visible = true;
-            this.PersonNameBox5.Visible = true;
+            this.naz5.Visible = true;
             this.fun5.Visible = true;
-            this.FunctionBox5.Visible = true;
-            this.RowUpButton5.Visible = true;
+            this.f5.Visible = true;
+            this.u5.Visible = true;
         }
 
         private void u2_Click(object sender, System.EventArgs e)
@@ -69,63 +106,64 @@ namespace Jaltaren.strony.nowe
             ZapiszPozycje();
             // Hiding a row also clears its text, so hidden rows never keep stale names or
             // functions.
-            this.RowUpButton2.Visible = false;
-            this.RowDownButton3.Visible = false;
+            this.u2.Visible = false;
+            this.d3.Visible = false;
             this.im2.Visible = false;
-            this.PersonNameBox2.Visible = false;
-            this.PersonNameBox2.Text = "";
-            this.FunctionBox2.Text = "";
+            this.naz2.Visible = false;
+            this.naz2.Text = "";
+            this.f2.Text = "";
             this.fun2.Visible = false;
-            this.FunctionBox2.Visible = false;
-            this.RowDownButton2.Visible = true;
+            this.f2.Visible = false;
+            this.d2.Visible = true;
             WczytajPozycje();
         }
 
         private void u3_Click(object sender, System.EventArgs e)
         {
             ZapiszPozycje();
-            this.RowUpButton3.Visible = false;
-            this.RowDownButton4.Visible = false;
+            this.u2.Visible = true;
+            this.u3.Visible = false;
+            this.d4.Visible = false;
             this.im3.Visible = false;
-            this.PersonNameBox3.Visible = false;
-            this.PersonNameBox3.Text = "";
-            this.FunctionBox3.Text = "";
+            this.naz3.Visible = false;
+            this.naz3.Text = "";
+            this.f3.Text = "";
             this.fun3.Visible = false;
-            this.FunctionBox3.Visible = false;
-            this.RowDownButton3.Visible = true;
+            this.f3.Visible = false;
+            this.d3.Visible = true;
             WczytajPozycje();
         }
 
         private void u4_Click(object sender, System.EventArgs e)
         {
             ZapiszPozycje();
-            // Row 3 becomes removable again. RowDownButton5 is hidden because row 5 can only be
+            // Row 3 becomes removable again. d5 is hidden because row 5 can only be
             // added after row 4.
-            this.RowUpButton3.Visible = true;
-            this.RowUpButton4.Visible = false;
+            this.u3.Visible = true;
+            this.u4.Visible = false;
             this.im4.Visible = false;
-            this.PersonNameBox4.Visible = false;
-            this.PersonNameBox4.Text = "";
-            this.FunctionBox4.Text = "";
+            this.naz4.Visible = false;
+            this.naz4.Text = "";
+            this.f4.Text = "";
             this.fun4.Visible = false;
-            this.FunctionBox4.Visible = false;
-            this.RowDownButton4.Visible = true;
-            this.RowDownButton5.Visible = false;
+            this.f4.Visible = false;
+            this.d4.Visible = true;
+            this.d5.Visible = false;
             WczytajPozycje();
         }
 
         private void u5_Click(object sender, System.EventArgs e)
         {
             ZapiszPozycje();
-            this.RowUpButton4.Visible = true;
-            this.RowUpButton5.Visible = false;
+            this.u4.Visible = true;
+            this.u5.Visible = false;
             this.im5.Visible = false;
-            this.PersonNameBox5.Visible = false;
-            this.PersonNameBox5.Text = "";
-            this.FunctionBox5.Text = "";
+            this.naz5.Visible = false;
+            this.naz5.Text = "";
+            this.f5.Text = "";
             this.fun5.Visible = false;
-            this.FunctionBox5.Visible = false;
-            this.RowDownButton5.Visible = true;
+            this.f5.Visible = false;
+            this.d5.Visible = true;
             WczytajPozycje();
         }
 
@@ -138,15 +176,39 @@ namespace Jaltaren.strony.nowe
                 switch (comboBox2.SelectedIndex)
                 {
                     case 0:
-                        RegonLabel.Visible = true;
+                        lb_f48.Visible = true;
                         maskedTextBox8.Visible = true;
                         break;
                     case 1:
-                        RegonLabel.Visible = false;
+                        lb_f48.Visible = false;
                         maskedTextBox8.Visible = false;
                         break;
                 }
             }
+        }
+
+        private void comboBox1_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            // Forma prawna: wiersz 30 (komplementariusz) dla spółki komandytowej, wiersz 31
+            // (właściciele) dla indeksów, które czyta PobierzDaneZeStrony.
+            ZapiszPozycje();
+            Height -= (int)(tableLayoutPanel1.RowStyles[30].Height + tableLayoutPanel1.RowStyles[31].Height);
+            tableLayoutPanel1.RowStyles[30].Height = comboBox1.SelectedIndex == 3 ? 265F : 0F;
+            tableLayoutPanel1.RowStyles[31].Height = comboBox1.SelectedIndex == 0 || comboBox1.SelectedIndex == 3 || comboBox1.SelectedIndex == 5 ? 140F : 0F;
+            Height += (int)(tableLayoutPanel1.RowStyles[30].Height + tableLayoutPanel1.RowStyles[31].Height);
+            WczytajPozycje();
+        }
+
+        private void checkBox4_CheckedChanged(object sender, System.EventArgs e)
+        {
+            // TAK (checkBox4) i NIE (checkBox5) wykluczają się; NIE pokazuje wiersz 16 z adresem w subregionie.
+            if (((CheckBox)sender).Checked)
+                (sender == checkBox4 ? checkBox5 : checkBox4).Checked = false;
+            ZapiszPozycje();
+            Height -= (int)tableLayoutPanel1.RowStyles[16].Height;
+            tableLayoutPanel1.RowStyles[16].Height = checkBox5.Checked ? 220F : 0F;
+            Height += (int)tableLayoutPanel1.RowStyles[16].Height;
+            WczytajPozycje();
         }
 
         /// <summary>
@@ -155,7 +217,7 @@ namespace Jaltaren.strony.nowe
         /// </summary>
         public void DodajUpowaznienie()
         {
-            if (AuthorizationCount < 5)
+            if (i < 5)
             {
                 tableLayoutPanel1.RowStyles[40].Height += 74f;
                 GroupBox gb = new GroupBox();
@@ -177,24 +239,24 @@ namespace Jaltaren.strony.nowe
                 tlp.Controls.Add(tb2, 1, 1);
                 tlp.Dock = DockStyle.Fill;
                 gb.Size = new System.Drawing.Size(434, 74);
-                // The caption shows AuthorizationLetter before the increment below and Name shows
+                // The caption shows c before the increment below and Name shows
                 // it after, so the two always differ by one step.
-                gb.Text = AuthorizationLetter.ToString() + ")";
+                gb.Text = c.ToString() + ")";
                 gb.Controls.Add(tlp);
-                AuthorizationCount++;
+                i++;
                 // The remove button appears only from the second group on, so the first group can
                 // never be removed. It sits beside the last group at y = 12 + (count - 1) * 74,
                 // e.g. 160 for the third.
-                if (AuthorizationCount > 1)
+                if (i > 1)
                 {
-                    upo_usun.Location = new System.Drawing.Point(488, 12 + (AuthorizationCount - 1) * 74);
+                    upo_usun.Location = new System.Drawing.Point(488, 12 + (i - 1) * 74);
                     upo_usun.Visible = true;
                 }
                 // The first added group (count 1) takes groupBox_upowaznienie's own position, and
                 // each later one sits 74 px lower.
-                gb.Location = new System.Drawing.Point(groupBox_upowaznienie.Location.X, groupBox_upowaznienie.Location.Y + (AuthorizationCount - 1) * 74);
-                AuthorizationLetter++;
-                gb.Name = AuthorizationLetter.ToString();
+                gb.Location = new System.Drawing.Point(groupBox_upowaznienie.Location.X, groupBox_upowaznienie.Location.Y + (i - 1) * 74);
+                c++;
+                gb.Name = c.ToString();
                 upo_panel.Controls.Add(gb);
                 Upowaznienia_group.Add(gb);
                 // Name and function boxes are added as a pair, so group k owns Upowaznienia[2k]
@@ -218,11 +280,11 @@ namespace Jaltaren.strony.nowe
             Upowaznienia_group.Remove(Upowaznienia_group.Last());
             Upowaznienia.Remove(Upowaznienia[Upowaznienia.Count - 1]);
             Upowaznienia.Remove(Upowaznienia[Upowaznienia.Count - 1]);
-            AuthorizationCount--;
-            AuthorizationLetter--;
-            if (AuthorizationCount > 1)
+            i--;
+            c--;
+            if (i > 1)
             {
-                upo_usun.Location = new System.Drawing.Point(488, 12 + (AuthorizationCount - 1) * 74);
+                upo_usun.Location = new System.Drawing.Point(488, 12 + (i - 1) * 74);
                 upo_usun.Visible = true;
             }
             else
@@ -339,24 +401,24 @@ namespace Jaltaren.strony.nowe
 
         private void checkBox1_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (PkdYesCheckBox.Checked)
+            if (pkd_tak.Checked)
             {
                 // Checking "yes" marks the code as improper until SprawdzamyCzyJestesSmart finds a
                 // match. It also clears the code and the sector so the check starts over. Row 33
-                // grows to 100 to show PkdMaskedBox and shrinks back to 41 when the box is hidden.
+                // grows to 100 to show mtb_pkd and shrinks back to 41 when the box is hidden.
                 wykryto_niewlasciwy_pkdsmart = true;
-                PkdMaskedBox.Visible = true;
-                PkdMaskedBox.Text = "";
+                mtb_pkd.Visible = true;
+                mtb_pkd.Text = "";
                 cb_smart.SelectedIndex = -1;
                 tableLayoutPanel1.RowStyles[33].Height = 100f;
                 // Unchecking the opposite box keeps the two choices exclusive, though both may
                 // still end up unchecked.
-                PkdNoCheckBox.Checked = false;
+                pkd_nie.Checked = false;
             }
             else
             {
-                PkdMaskedBox.Visible = false;
-                PkdMaskedBox.Text = "";
+                mtb_pkd.Visible = false;
+                mtb_pkd.Text = "";
                 tableLayoutPanel1.RowStyles[33].Height = 41f;
                 cb_smart.SelectedIndex = -1;
                
@@ -365,19 +427,19 @@ namespace Jaltaren.strony.nowe
 
         private void checkBox2_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (PkdNoCheckBox.Checked)
+            if (pkd_nie.Checked)
             {
                 czy_jest_jakis_smart = false;
-                PkdMaskedBox.Visible = false;
-                PkdMaskedBox.Text = "";
+                mtb_pkd.Visible = false;
+                mtb_pkd.Text = "";
                 tableLayoutPanel1.RowStyles[33].Height= 41f;
                 cb_smart.SelectedIndex = -1;
-                PkdYesCheckBox.Checked = false;
+                pkd_tak.Checked = false;
                 wykryto_niewlasciwy_pkdsmart = false;
             }
             else
             {
-                PkdMaskedBox.Text = "";
+                mtb_pkd.Text = "";
                 cb_smart.SelectedIndex = -1;
 
             }
@@ -466,12 +528,12 @@ namespace Jaltaren.strony.nowe
             // The flag is cleared first so that a match from an earlier sector or code never
             // survives a new check.
             czy_jest_jakis_smart = false;
-            if (PkdYesCheckBox.Checked)
+            if (pkd_tak.Checked)
             {
                 // MaskCompleted guarantees that the first two characters are filled, so
                 // Substring(0, 2) always has a section code to compare. An incomplete code counts
                 // as improper.
-                if (PkdMaskedBox.MaskCompleted)
+                if (mtb_pkd.MaskCompleted)
                 {
                     // With no sector chosen, wykryto_niewlasciwy_pkdsmart keeps whatever value it
                     // already had.
@@ -484,7 +546,7 @@ namespace Jaltaren.strony.nowe
                         foreach (string wspierana_branza in Jaltaren.strony.nowe.biblioteka.PKD.smart_list[cb_smart.SelectedIndex]["g"])
                         {
                             inne_branze += (wspierana_branza + ", ");
-                            if (PkdMaskedBox.Text.Substring(0, 2) == wspierana_branza)
+                            if (mtb_pkd.Text.Substring(0, 2) == wspierana_branza)
                             {
                                 czy_jest_jakis_smart = true;
                                 wykryto_niewlasciwy_pkdsmart = false;
@@ -498,7 +560,7 @@ namespace Jaltaren.strony.nowe
                             // and the loop stops whatever the answer.
                             foreach (string branza_odpowiednia_po_konsultacjach in Jaltaren.strony.nowe.biblioteka.PKD.smart_list[cb_smart.SelectedIndex]["i"])
                             {
-                                if (PkdMaskedBox.Text.Substring(0, 2) == branza_odpowiednia_po_konsultacjach)
+                                if (mtb_pkd.Text.Substring(0, 2) == branza_odpowiednia_po_konsultacjach)
                                 {
                                     // Drops the trailing ", ", so "10, 11, " becomes "10, 11".
                                     inne_branze = inne_branze.Substring(0, inne_branze.Length - 2);
@@ -513,7 +575,7 @@ namespace Jaltaren.strony.nowe
                         }
                         if (czy_jest_jakis_smart)
                         {
-                            PkdYesCheckBox.Checked = true;
+                            pkd_tak.Checked = true;
                             wykryto_niewlasciwy_pkdsmart = false;
                         }
                         else
@@ -572,37 +634,37 @@ namespace Jaltaren.strony.nowe
             // starting point.
             if (!checkBox2.Checked)
             {
-                AltVoivodeshipComboBox.Enabled = false;
+                ak_woj.Enabled = false;
                 ak_pow.Enabled = false;
-                AltCommuneBox.Enabled = false;
-                AltLocalityBox.Enabled = false;
+                ak_gmi.Enabled = false;
+                ak_miej.Enabled = false;
                 ak_ulica.Enabled = false;
-                AltPostalCodeBox.Enabled = false;
-                AltBuildingBox.Enabled = false;
-                AltApartmentBox.Enabled = false;
+                ak_kod.Enabled = false;
+                ak_bud.Enabled = false;
+                ak_lok.Enabled = false;
                 // Voivodeship is copied before powiat because ak_woj_SelectedIndexChanged rebuilds
                 // ak_pow's items from the voivodeship. Powiat is copied by index, so it lands on
                 // the right entry only once both lists hold the same items. Commune and locality
                 // are copied after powiat because ak_pow_SelectedIndexChanged clears them.
-                AltVoivodeshipComboBox.SelectedIndex = wojewodztwo.SelectedIndex;
+                ak_woj.SelectedIndex = wojewodztwo.SelectedIndex;
                 ak_pow.SelectedIndex = powiat.SelectedIndex;
-                AltCommuneBox.Text = gmina.Text;
-                AltLocalityBox.Text = miejscowosc.Text;
+                ak_gmi.Text = gmina.Text;
+                ak_miej.Text = miejscowosc.Text;
                 ak_ulica.Text = ulica.Text;
-                AltPostalCodeBox.Text = kod.Text;
-                AltBuildingBox.Text = budynek.Text;
-                AltApartmentBox.Text = lokal.Text;
+                ak_kod.Text = kod.Text;
+                ak_bud.Text = budynek.Text;
+                ak_lok.Text = lokal.Text;
             }
             else
             {
-                AltVoivodeshipComboBox.Enabled = true;
+                ak_woj.Enabled = true;
                 ak_pow.Enabled = true;
-                AltCommuneBox.Enabled = true;
-                AltLocalityBox.Enabled = true;
+                ak_gmi.Enabled = true;
+                ak_miej.Enabled = true;
                 ak_ulica.Enabled = true;
-                AltPostalCodeBox.Enabled = true;
-                AltBuildingBox.Enabled = true;
-                AltApartmentBox.Enabled = true;
+                ak_kod.Enabled = true;
+                ak_bud.Enabled = true;
+                ak_lok.Enabled = true;
             }
         }
 
@@ -615,22 +677,22 @@ namespace Jaltaren.strony.nowe
                 switch  (((System.Windows.Forms.TextBox)sender).Name)
                 {
                     case "gmina":
-                        AltCommuneBox.Text = gmina.Text;
+                        ak_gmi.Text = gmina.Text;
                         break;
                     case "miejscowosc":
-                        AltLocalityBox.Text = miejscowosc.Text;
+                        ak_miej.Text = miejscowosc.Text;
                         break;
                     case "ulica":
                         ak_ulica.Text = ulica.Text;
                         break;
                     case "kod":
-                        AltPostalCodeBox.Text = kod.Text;
+                        ak_kod.Text = kod.Text;
                         break;
                     case "budynek":
-                        AltBuildingBox.Text = budynek.Text;
+                        ak_bud.Text = budynek.Text;
                         break;
                     case "lokal":
-                        AltApartmentBox.Text = lokal.Text;
+                        ak_lok.Text = lokal.Text;
                         break;
                 }
         }
@@ -638,7 +700,7 @@ namespace Jaltaren.strony.nowe
         private void kod_Leave(object sender, System.EventArgs e)
         {
             if (!checkBox2.Checked)
-                AltPostalCodeBox.Text = kod.Text;
+                ak_kod.Text = kod.Text;
         }
 
         private void ak_woj_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -646,13 +708,27 @@ namespace Jaltaren.strony.nowe
             // The powiat list is always emptied. It is refilled only for a voivodeship found in
             // Generator.WojewodztwaPowiaty and otherwise stays empty.
             ak_pow.Items.Clear();
-            if (Generator.WojewodztwaPowiaty.ContainsKey(AltVoivodeshipComboBox.Text))
+            if (Generator.WojewodztwaPowiaty.ContainsKey(ak_woj.Text))
             {
-                foreach (string powiat in Generator.WojewodztwaPowiaty[AltVoivodeshipComboBox.Text])
+                foreach (string powiat in Generator.WojewodztwaPowiaty[ak_woj.Text])
                 {
                     ak_pow.Items.Add(powiat);
                 }
                 ak_pow.Focus();
+            }
+        }
+
+        private void wojewodztwo_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            // jak ak_woj_SelectedIndexChanged, dla adresu siedziby
+            powiat.Items.Clear();
+            if (Generator.WojewodztwaPowiaty.ContainsKey(wojewodztwo.Text))
+            {
+                foreach (string item in Generator.WojewodztwaPowiaty[wojewodztwo.Text])
+                {
+                    powiat.Items.Add(item);
+                }
+                powiat.Focus();
             }
         }
 
@@ -661,15 +737,15 @@ namespace Jaltaren.strony.nowe
             // Commune and locality are cleared on every powiat change. Only the city powiat Poznań
             // fills them with fixed values; the other listed powiats leave them empty for the
             // user.
-            AltCommuneBox.Text = "";
-            AltLocalityBox.Text = "";
+            ak_gmi.Text = "";
+            ak_miej.Text = "";
             if (ak_pow.SelectedItem != null)
             {
                 switch (ak_pow.SelectedItem.ToString())
                 {
                     case "Poznań":
-                        AltCommuneBox.Text = "m.Poznań";
-                        AltLocalityBox.Text = "Poznań";
+                        ak_gmi.Text = "m.Poznań";
+                        ak_miej.Text = "Poznań";
                         break;
                     case "obornicki":
                         break;
@@ -683,7 +759,7 @@ namespace Jaltaren.strony.nowe
                         break;
 
                 }
-                AltCommuneBox.Focus();
+                ak_gmi.Focus();
             }
         }
 
