@@ -144,7 +144,7 @@ namespace Jaltaren.Testy
         }
 
         [Fact]
-        public void Powiaty_FormaPrawna_Subregion()
+        public void Powiaty_FormaPrawna_Subregion_PkdSmart()
         {
             Strona_Firma okno = Okno();
             str_firmowa s = okno.str_firmowa1;
@@ -176,6 +176,18 @@ namespace Jaltaren.Testy
             Assert.DoesNotContain(ErrorEnum.Firma.SubregionPoznanskiAdres, s.PobierzDaneZeStrony(null).Valid());
             s.checkBox4.Checked = true;
             Assert.Equal(0F, s.tableLayoutPanel1.RowStyles[16].Height);
+
+            // PKD smart: obszar z cb_smart w kolejności PKD.smart_list
+            s.pkd_tak.Checked = true;
+            Assert.Equal(100F, s.tableLayoutPanel1.RowStyles[33].Height);
+            s.mtb_pkd.Text = "62.01.Z";
+            s.cb_smart.SelectedItem = "Wnętrza przyszłości";
+            Assert.False(s.czy_jest_jakis_smart);
+            s.cb_smart.SelectedItem = "Rozwój oparty na ICT";
+            Assert.True(s.czy_jest_jakis_smart);
+            Firma firma = s.PobierzDaneZeStrony(null);
+            Assert.True(firma.czy_PKDsmart);
+            Assert.Equal("Rozwój oparty na ICT", firma.PKDsmart_obszar);
             okno.Close();
         }
     }

@@ -1178,9 +1178,9 @@ namespace Jaltaren.strony.nowe
             this.tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.Absolute, 28F));
             this.tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.Absolute, 26F));
             this.tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.Absolute, 50F));
-            this.tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.Absolute, 80F));
+            this.tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.Absolute, 84F));
             this.tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.Absolute, 45F));
-            this.tableLayoutPanel1.Size = new Size(890, 1846);
+            this.tableLayoutPanel1.Size = new Size(890, 1850);
             this.tableLayoutPanel1.TabIndex = 0;
             // 
             // lb_f01
@@ -2648,7 +2648,7 @@ namespace Jaltaren.strony.nowe
             // label403
             // 
             this.label403.AutoSize = true;
-            this.label403.Location = new Point(0, 60);
+            this.label403.Location = new Point(0, 56);
             this.label403.Name = "label403";
             this.label403.Size = new Size(204, 13);
             this.label403.TabIndex = 142;
@@ -2940,7 +2940,7 @@ namespace Jaltaren.strony.nowe
             // 
             this.label407.AutoSize = true;
             this.label407.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
-            this.label407.Location = new Point(23, 1754);
+            this.label407.Location = new Point(23, 1756);
             this.label407.Margin = new Padding(23, 0, 3, 0);
             this.label407.Name = "label407";
             this.label407.Size = new Size(246, 13);
@@ -2952,7 +2952,7 @@ namespace Jaltaren.strony.nowe
             this.upo_panel.Dock = DockStyle.Fill;
             this.upo_panel.Location = new Point(305, 1724);
             this.upo_panel.Name = "upo_panel";
-            this.upo_panel.Size = new Size(582, 74);
+            this.upo_panel.Size = new Size(582, 78);
             this.upo_panel.TabIndex = 171;
             this.upo_panel.Controls.Add(this.groupBox_upowaznienie);
             this.upo_panel.Controls.Add(this.button1);
@@ -3044,7 +3044,7 @@ namespace Jaltaren.strony.nowe
             // panel12
             // 
             this.panel12.Dock = DockStyle.Fill;
-            this.panel12.Location = new Point(305, 1804);
+            this.panel12.Location = new Point(305, 1808);
             this.panel12.Name = "panel12";
             this.panel12.Size = new Size(582, 39);
             this.panel12.TabIndex = 180;
@@ -3067,7 +3067,7 @@ namespace Jaltaren.strony.nowe
             this.BackColor = Color.White;
             this.Controls.Add(this.tableLayoutPanel1);
             this.Name = "str_firmowa";
-            this.Size = new Size(890, 1846);
+            this.Size = new Size(890, 1850);
             this.Load += new EventHandler(this.str_firmowa_Load);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.tableLayoutPanel1.PerformLayout();
