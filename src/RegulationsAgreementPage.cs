@@ -24,6 +24,7 @@ namespace Jaltaren.strony
 
         private void button1_Click(object sender, EventArgs e)
         {
+            ((Form1)this.Parent).PokazFormularz();
         }
 
         private void checkBox1_CheckedChanged(object sender, EventArgs e)

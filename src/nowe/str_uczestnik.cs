@@ -284,7 +284,8 @@ namespace Jaltaren.strony.nowe
             // This must come before the PESEL is written. Toggling checkBox2 runs
             // checkBox2_CheckedChanged, which clears the PESEL, birth date and age boxes.
             this.checkBox2.Checked = _uczestnik.brak_pesel;
-            this.maskedTextBox2.Text = _uczestnik.PESEL;
+            // Pole z maską pod Mono nie przyjmuje null (wyjątek), stąd ?? "" przy polach z maską.
+            this.maskedTextBox2.Text = _uczestnik.PESEL ?? "";
             if (_uczestnik.PESEL != null)
             {
                 // With a usable PESEL, the birth date and sex are derived again from it. Otherwise
@@ -325,7 +326,7 @@ namespace Jaltaren.strony.nowe
             this.textBox4.Text = _uczestnik.Pracownik_Ulica;
             this.textBox5.Text = _uczestnik.Pracownik_Budynek;
             this.textBox6.Text = _uczestnik.Pracownik_Lokal;
-            this.maskedTextBox1.Text = _uczestnik.Pracownik_Kod;
+            this.maskedTextBox1.Text = _uczestnik.Pracownik_Kod ?? "";
             this.maskedTextBox3.Text = _uczestnik.Pracownik_Telefon;
             this.textBox7.Text = _uczestnik.Pracownik_Email;
             this.comboBox1.SelectedItem = _uczestnik.Pracownik_StatusNaRynku;
@@ -339,12 +340,12 @@ namespace Jaltaren.strony.nowe
             {
                 this.radioButton2.Checked = true;
             }
-            this.maskedTextBox5.Text = _uczestnik.umowa_od;
+            this.maskedTextBox5.Text = _uczestnik.umowa_od ?? "";
             // 0 means a fixed-term contract with an end date. Any other value ticks the open-ended
             // box, and umowa_do is not loaded.
             if (_uczestnik.umowa_czas_nieokreslony == 0)
             {
-                this.maskedTextBox6.Text = _uczestnik.umowa_do;
+                this.maskedTextBox6.Text = _uczestnik.umowa_do ?? "";
             }
             else
             {
