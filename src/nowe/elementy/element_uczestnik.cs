@@ -55,6 +55,8 @@ namespace Jaltaren.strony.nowe.elementy
             this.Tytul = _Uczestnik.Imie + " " + _Uczestnik.Nazwisko;
             this.Podpis = "PESEL: " + _Uczestnik.PESEL;
             pb_usun.Visible = true;
+            // Pod Mono skalowanie czcionki w InitializeComponent zostawia pb_usun poza kafelkiem.
+            element_uczestnik_Resize(this, EventArgs.Empty);
         }
         public override void PojedynczeKlikniecie(object sender, EventArgs e)
         {
