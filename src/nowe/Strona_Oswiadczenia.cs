@@ -37,8 +37,8 @@ namespace Jaltaren.strony.nowe
             this.str_oswiadczenia1.BackColor = Color.White;
             this.str_oswiadczenia1.Location = new Point(0, 0);
             this.str_oswiadczenia1.Name = "str_oswiadczenia1";
-            this.str_oswiadczenia1.Size = new Size(890, 1603);
             this.str_oswiadczenia1.TabIndex = 0;
+            // bez Size: strona zostaje w rozmiarze, do którego sama się przeskalowała (inaczej przyciski „?” wypadają poza panele)
             // 
             // Strona_Oswiadczenia
             // 
