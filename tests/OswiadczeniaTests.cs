@@ -3,6 +3,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Jaltaren.strony.nowe;
 using Jaltaren.strony.nowe.biblioteka;
+using Jaltaren.strony.nowe.elementy;
 using Xunit;
 
 namespace Jaltaren.Testy
@@ -111,6 +112,36 @@ namespace Jaltaren.Testy
                 Assert.False(strona.textBox3.Visible);
                 strona.PobierzDaneZeStrony(o);
                 Assert.DoesNotContain(ErrorEnum.Oswiadczenia.Pytanie16, o.Valid(false, true));
+            }
+        }
+
+        [Fact]
+        public void Kafelek_Pytanie4BezPomocy_Pytanie17PrzyPomocyIUsludzeDoradczej()
+        {
+            using (str_lista lista = new str_lista())
+            {
+                element_oswiadczenia kafelek = lista.element_oswiadczenia1;
+                kafelek._Oswiadczenia = new Oswiadczenia { Pytanie1 = true, Pytanie2 = true, Pytanie3 = "nie", Pytanie4 = "", Pytanie5 = "nie",
+                    Pytanie6 = "nie", Pytanie7 = "nie", Pytanie8 = "nie", Pytanie9 = "tak", Pytanie10 = "nie", Pytanie11 = "nie", Pytanie12 = "tak",
+                    Pytanie13 = "tak", Pytanie14 = "tak", Pytanie15 = "nie", Pytanie16 = "nie", Pytanie17 = "", Pytanie18 = "nie", Pytanie19 = "tak",
+                    Pytanie20 = "tak", Pytanie21 = "tak" };
+                Firma firma = new Firma();
+                Usluga usluga = new Usluga { typ_uslugi = "Usługa doradcza - ZDALNIE" };
+                // firmę i usługę kafelek bierze z listy przy kliknięciu (które otwiera okno)
+                typeof(element_oswiadczenia).GetField("_Firma", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(kafelek, firma);
+                typeof(element_oswiadczenia).GetField("_Usluga", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(kafelek, usluga);
+
+                // bez pomocy publicznej liczy się pytanie 4, nie 17
+                Assert.False(kafelek.Valid());
+                kafelek._Oswiadczenia.Pytanie4 = "nie";
+                Assert.True(kafelek.Valid());
+
+                // pomoc publiczna i usługa doradcza: pytanie 17
+                firma.PomocPubliczna = true;
+                kafelek._Oswiadczenia.Pytanie4 = "";
+                Assert.False(kafelek.Valid());
+                usluga.typ_uslugi = "Studia podyplomowe";
+                Assert.True(kafelek.Valid());
             }
         }
     }

@@ -23,6 +23,8 @@ namespace Jaltaren.strony.nowe
         public element_firma element_firma1;
         private Label label3;
         public element_usluga element_usluga1;
+        private Label label5;
+        public element_oswiadczenia element_oswiadczenia1;
         private Label label4;
         public Panel pnl_uczestnicy;
         public FlowLayoutPanel flp_uczestnicy;
@@ -96,7 +98,7 @@ namespace Jaltaren.strony.nowe
         }
 
         /// <summary>
-        /// Między usługą a uczestnikami (y 220–310) jest miejsce na kafelek oświadczeń.
+        /// Między usługą a uczestnikami (y 220–310) leży kafelek oświadczeń.
         /// </summary>
         private void InitializeComponent()
         {
@@ -105,6 +107,8 @@ namespace Jaltaren.strony.nowe
             this.element_firma1 = new element_firma();
             this.label3 = new Label();
             this.element_usluga1 = new element_usluga();
+            this.label5 = new Label();
+            this.element_oswiadczenia1 = new element_oswiadczenia();
             this.label4 = new Label();
             this.pnl_uczestnicy = new Panel();
             this.flp_uczestnicy = new FlowLayoutPanel();
@@ -155,6 +159,23 @@ namespace Jaltaren.strony.nowe
             this.element_usluga1.Size = new Size(600, 60);
             this.element_usluga1.TabIndex = 4;
             // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)238);
+            this.label5.Location = new Point(17, 230);
+            this.label5.Name = "label5";
+            this.label5.Size = new Size(84, 13);
+            this.label5.TabIndex = 5;
+            this.label5.Text = "Oświadczenia";
+            // 
+            // element_oswiadczenia1
+            // 
+            this.element_oswiadczenia1.Location = new Point(20, 248);
+            this.element_oswiadczenia1.Name = "element_oswiadczenia1";
+            this.element_oswiadczenia1.Size = new Size(600, 60);
+            this.element_oswiadczenia1.TabIndex = 6;
+            // 
             // label4
             // 
             this.label4.AutoSize = true;
@@ -197,6 +218,8 @@ namespace Jaltaren.strony.nowe
             this.Controls.Add(this.element_firma1);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.element_usluga1);
+            this.Controls.Add(this.label5);
+            this.Controls.Add(this.element_oswiadczenia1);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.pnl_uczestnicy);
             this.Name = "str_lista";

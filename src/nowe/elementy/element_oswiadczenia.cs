@@ -17,9 +17,9 @@ namespace Jaltaren.strony.nowe.elementy
         {
             InitializeComponent();
             Tlo = Color.RoyalBlue;
-            Ikonka = Properties.Resources.baseline_how_to_reg_white_48dp;
-            Tytul = "Oświadczenia";
-            Podpis = "Wypełnij oświadczenia";
+            Ikonka = Properties.Resources.baseline_add_white_48dp;
+            Tytul = "Dodaj Oświadczenia";
+            Podpis = "Wypełnij oświadczenia wnioskodawcy";
             _Oswiadczenia = new biblioteka.Oswiadczenia();
         }
 
@@ -50,7 +50,7 @@ namespace Jaltaren.strony.nowe.elementy
                 Tlo = Color.IndianRed;
             Ikonka = Properties.Resources.baseline_create_white_48dp;
             Tytul = "Oświadczenia";
-            Podpis = "Edytuj oświadczenia";
+            Podpis = "Oświadczenia wnioskodawcy";
         }
 
         public override bool CzyPusty()
@@ -62,9 +62,10 @@ namespace Jaltaren.strony.nowe.elementy
 
         public override void PojedynczeKlikniecie(object sender, EventArgs e)
         {
-            ((str_lista)this.Parent.Parent.Parent).SynchronizacjaFormularzy();
-            _Firma = ((str_lista)this.Parent.Parent.Parent)._firma;
-            _Usluga = ((str_lista)this.Parent.Parent.Parent)._usluga;
+            // kafelek leży wprost na str_lista, jak kafelki firmy i usługi
+            ((str_lista)this.Parent).SynchronizacjaFormularzy();
+            _Firma = ((str_lista)this.Parent)._firma;
+            _Usluga = ((str_lista)this.Parent)._usluga;
 
             Strona_Oswiadczenia c = new Strona_Oswiadczenia(ref _Oswiadczenia, DotyczyPytanie17(), CzyDemi());
             // błędy zaznaczane tylko przy ponownym otwarciu wypełnionych oświadczeń
