@@ -13,7 +13,7 @@ namespace Jaltaren.strony.nowe.biblioteka
         /// </summary>
         public static void WydrukujWniosek(Wniosek wniosek, string wymuszona_nazwa = "", bool open_after_complete = true)
         {
-            Jaltaren.strony.nowe.wkladki.regulamin regulamin = new Jaltaren.strony.nowe.wkladki.regulamin();
+            RegulationsAgreementPage regulamin = new RegulationsAgreementPage();
             str_firmowa strFirma = new str_firmowa();
             str_usluga strUsluga = new str_usluga();
             str_oswiadczenia strOswiadczenia = new str_oswiadczenia();
@@ -76,9 +76,9 @@ namespace Jaltaren.strony.nowe.biblioteka
 
             strona += @"<div class=""pbr"">";
             strona += @"<!-- regulamin --><table>" + Environment.NewLine +
-                        @"<tr><td>&#9745 &nbsp;" + regulamin.cb_1.Text + "</td></tr>" + Environment.NewLine +
-                        @"<tr><td>&#9745 &nbsp;" + regulamin.cb_2.Text + "</td></tr>" + Environment.NewLine +
-                        @"<tr><td>&#9745 &nbsp;" + regulamin.cb_3.Text + "</td></tr>" + Environment.NewLine +
+                        @"<tr><td>&#9745 &nbsp;" + regulamin.checkBox1.Text + "</td></tr>" + Environment.NewLine +
+                        @"<tr><td>&#9745 &nbsp;" + regulamin.checkBox2.Text + "</td></tr>" + Environment.NewLine +
+                        @"<tr><td>&#9745 &nbsp;" + regulamin.checkBox3.Text + "</td></tr>" + Environment.NewLine +
                         @"</table>" + Environment.NewLine;
              strona += @"</div>";
 
@@ -1101,11 +1101,11 @@ namespace Jaltaren.strony.nowe.biblioteka
             strona += @"<!-- oswiadczenia -->" + Environment.NewLine;
             strona += @"<table>" + Environment.NewLine +
                         @"<tr><td><b>" + strOswiadczenia.label1.Text + "</b></td></tr>" + Environment.NewLine +
-                        @"<tr><td><b>" + strOswiadczenia.q1.Text + "</b></td></tr>" + Environment.NewLine +
+                        @"<tr><td><b>" + strOswiadczenia.Question1Label.Text + "</b></td></tr>" + Environment.NewLine +
                         @"<tr><td>" + str_q1 + @" TAK</td></tr>" + Environment.NewLine +
-                        @"<tr><td><b>" + strOswiadczenia.q2.Text + "</b></td></tr>" + Environment.NewLine +
+                        @"<tr><td><b>" + strOswiadczenia.Question2Label.Text + "</b></td></tr>" + Environment.NewLine +
                         @"<tr><td>" + str_q2 + @" TAK</td></tr>" + Environment.NewLine +
-                        @"<tr><td><b>" + strOswiadczenia.q3.Text + "</b></td></tr>" + Environment.NewLine +
+                        @"<tr><td><b>" + strOswiadczenia.Question3Label.Text + "</b></td></tr>" + Environment.NewLine +
                         @"<tr><td><b>" + strOswiadczenia.label3.Text + "</b></td></tr>" + Environment.NewLine +
                         @"<tr><td><b>" + strOswiadczenia.label4.Text + "</b></td></tr>" + Environment.NewLine +
                         @"<tr><td><b>" + strOswiadczenia.label5.Text + "</b></td></tr>" + Environment.NewLine +
@@ -1118,37 +1118,37 @@ namespace Jaltaren.strony.nowe.biblioteka
             // Question 4 appears only without public aid.
             if (!wniosek.firma.PomocPubliczna)
             {
-                strona += @"<tr><td><b>" + strOswiadczenia.q4.Text + "</b></td></tr>" + Environment.NewLine
+                strona += @"<tr><td><b>" + strOswiadczenia.Question4Label.Text + "</b></td></tr>" + Environment.NewLine
                        + str_q4;
             }
 
-            strona += @"<tr><td><b>" + strOswiadczenia.q5.Text + "</b></td></tr>" + Environment.NewLine
+            strona += @"<tr><td><b>" + strOswiadczenia.Question5Label.Text + "</b></td></tr>" + Environment.NewLine
                           + str_q5 +
-                        @"<tr><td><b>" + strOswiadczenia.q6.Text + "</b></td></tr>" + Environment.NewLine +
+                        @"<tr><td><b>" + strOswiadczenia.Question6Label.Text + "</b></td></tr>" + Environment.NewLine +
                           str_q6 +
-                        @"<tr><td><b>" + strOswiadczenia.q7.Text + "</b></td></tr>" + Environment.NewLine +
+                        @"<tr><td><b>" + strOswiadczenia.Question7Label.Text + "</b></td></tr>" + Environment.NewLine +
                           str_q7+
-                        @"<tr><td><b>" + strOswiadczenia.q8.Text + "</b></td></tr>" + Environment.NewLine +
+                        @"<tr><td><b>" + strOswiadczenia.Question8Label.Text + "</b></td></tr>" + Environment.NewLine +
                           str_q8;
                     
-            strona += @"<tr><td><b>" + strOswiadczenia.q10.Text + "</b></td></tr>" + Environment.NewLine
+            strona += @"<tr><td><b>" + strOswiadczenia.Question10Label.Text + "</b></td></tr>" + Environment.NewLine
                           + str_q10;
-            strona += @"<tr><td><b>" + strOswiadczenia.q11.Text + "</b></td></tr>" + Environment.NewLine
+            strona += @"<tr><td><b>" + strOswiadczenia.Question11Label.Text + "</b></td></tr>" + Environment.NewLine
                           + str_q11;
 
 
             // The table is closed and reopened so that the forced page break falls between
             // questions 11 and 12.
             strona += @"</table><p class=""new-page""></p><table>";
-            strona += @"<tr><td><b>" + strOswiadczenia.q12.Text + "</b></td></tr>" + Environment.NewLine
+            strona += @"<tr><td><b>" + strOswiadczenia.Question12Label.Text + "</b></td></tr>" + Environment.NewLine
                           + str_q12 +
-                        @"<tr><td><b>" + strOswiadczenia.q13.Text + "</b></td></tr>" + Environment.NewLine
+                        @"<tr><td><b>" + strOswiadczenia.Question13Label.Text + "</b></td></tr>" + Environment.NewLine
                           + str_q13 +
-                        @"<tr><td><b>" + strOswiadczenia.q14.Text + "</b></td></tr>" + Environment.NewLine
+                        @"<tr><td><b>" + strOswiadczenia.Question14Label.Text + "</b></td></tr>" + Environment.NewLine
                           + str_q14 +
-                        @"<tr><td><b>" + strOswiadczenia.q15.Text + "</b></td></tr>" + Environment.NewLine
+                        @"<tr><td><b>" + strOswiadczenia.Question15Label.Text + "</b></td></tr>" + Environment.NewLine
                           + str_q15;
-            strona += @"<tr><td><b>" + strOswiadczenia.q16.Text + "</b></td></tr>" + Environment.NewLine
+            strona += @"<tr><td><b>" + strOswiadczenia.Question16Label.Text + "</b></td></tr>" + Environment.NewLine
                           + str_q16;
 
             if(wniosek.firma.PomocPubliczna)
@@ -1157,7 +1157,7 @@ namespace Jaltaren.strony.nowe.biblioteka
                 // type strings.
                 if (wniosek.usluga.typ_uslugi == "Usługa doradcza" || wniosek.usluga.typ_uslugi == "Usługa doradcza - ZDALNIE")
                 {
-                    strona += @"<tr><td><b>" + strOswiadczenia.q17.Text + "</b></td></tr>" + Environment.NewLine
+                    strona += @"<tr><td><b>" + strOswiadczenia.Question17Label.Text + "</b></td></tr>" + Environment.NewLine
                            + str_q17;
                 }
 
@@ -1165,16 +1165,16 @@ namespace Jaltaren.strony.nowe.biblioteka
             }
 
             // Question 9 is printed here, after 16 and 17, not in numeric order.
-            strona += @"<tr><td><b>" + strOswiadczenia.q9.Text + "</b></td></tr>" + Environment.NewLine
+            strona += @"<tr><td><b>" + strOswiadczenia.Question9Label.Text + "</b></td></tr>" + Environment.NewLine
                           + str_q9;
-            strona += @"<tr><td><b>" + strOswiadczenia.q18.Text + "</b></td></tr>" + Environment.NewLine
+            strona += @"<tr><td><b>" + strOswiadczenia.Question18Label.Text + "</b></td></tr>" + Environment.NewLine
                           + str_q18;
-            strona += @"<tr><td><b>" + strOswiadczenia.q19.Text + "</b></td></tr>" + Environment.NewLine
+            strona += @"<tr><td><b>" + strOswiadczenia.Question19Label.Text + "</b></td></tr>" + Environment.NewLine
                           + str_q19;
-            strona += @"<tr><td><b>" + strOswiadczenia.q20.Text + "</b></td></tr>" + Environment.NewLine
+            strona += @"<tr><td><b>" + strOswiadczenia.Question20Label.Text + "</b></td></tr>" + Environment.NewLine
                           + str_q20;
 
-            strona += @"<tr><td><b>" + strOswiadczenia.q21.Text + "</b></td></tr>" + Environment.NewLine
+            strona += @"<tr><td><b>" + strOswiadczenia.Question21Label.Text + "</b></td></tr>" + Environment.NewLine
                           + str_q21;
 
             strona += @"<tr><td><br></td></tr>" + Environment.NewLine +
