@@ -1,5 +1,6 @@
 using Jaltaren.strony.nowe.biblioteka;
 using Jaltaren.strony.nowe.elementy;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -84,6 +85,58 @@ namespace Jaltaren.strony.nowe
             int ile = this.flp_uczestnicy.Controls.Count;
             if (ile == 0 || !((element_uczestnik)this.flp_uczestnicy.Controls[ile - 1]).CzyPusty())
                 this.flp_uczestnicy.Controls.Add(new element_uczestnik());
+        }
+
+        /// <summary>
+        /// Wniosek z tego, co trzyma strona: firma, usługa, niepuste osoby, oświadczenia (ogolne dokłada
+        /// okno główne).
+        /// </summary>
+        public Wniosek PobierzWniosek()
+        {
+            this.SynchronizacjaFormularzy();
+            Wniosek wniosek = new Wniosek();
+            wniosek.firma = this._firma;
+            wniosek.usluga = this._usluga;
+            wniosek.uczestnicy = new List<Uczestnik>();
+            foreach (element_uczestnik element in this.flp_uczestnicy.Controls)
+            {
+                if (!element.CzyPusty())
+                    wniosek.uczestnicy.Add(element._Uczestnik);
+            }
+            return wniosek;
+        }
+
+        /// <summary>
+        /// Odbudowuje kafelki z otwartego wniosku (konstruktory kafelków dla istniejących danych).
+        /// </summary>
+        public void WczytajWniosek(Wniosek wniosek)
+        {
+            element_firma firma = wniosek.firma.czyPusty() ? new element_firma() : new element_firma(wniosek.firma);
+            this.ZamienKafelek(this.element_firma1, firma);
+            this.element_firma1 = firma;
+            element_usluga usluga = wniosek.usluga.czyPusty() ? new element_usluga() : new element_usluga(wniosek.usluga);
+            this.ZamienKafelek(this.element_usluga1, usluga);
+            this.element_usluga1 = usluga;
+            this._firma = this.element_firma1._Firma;
+            this._usluga = this.element_usluga1._Usluga;
+            while (this.flp_uczestnicy.Controls.Count > 0)
+                this.flp_uczestnicy.Controls[0].Dispose();
+            foreach (Uczestnik u in wniosek.uczestnicy)
+                this.flp_uczestnicy.Controls.Add(new element_uczestnik(u));
+            this.DodajNowegoPracownika();
+        }
+
+        // nowy kafelek w miejscu starego
+        private void ZamienKafelek(element_podstawowy stary, element_podstawowy nowy)
+        {
+            nowy.Location = stary.Location;
+            nowy.Size = stary.Size;
+            nowy.Name = stary.Name;
+            nowy.TabIndex = stary.TabIndex;
+            Control rodzic = stary.Parent;
+            rodzic.Controls.Add(nowy);
+            rodzic.Controls.SetChildIndex(nowy, rodzic.Controls.GetChildIndex(stary));
+            stary.Dispose();
         }
 
         protected override void Dispose(bool disposing)
