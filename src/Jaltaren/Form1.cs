@@ -73,6 +73,11 @@ namespace Jaltaren
                 if (u.Valid().Count != 0)
                     czesci.Add("uczestnik " + u.Imie + " " + u.Nazwisko);
             }
+            // pytanie 4 bez pomocy publicznej, 17 z nią przy usłudze doradczej (jak w Drukowanie)
+            bool pomoc = wniosek.firma.PomocPubliczna;
+            bool doradcza = wniosek.usluga.typ_uslugi == "Usługa doradcza" || wniosek.usluga.typ_uslugi == "Usługa doradcza - ZDALNIE";
+            if (wniosek.oswiadczenia.czyPusty() || wniosek.oswiadczenia.Valid(pomoc && doradcza, !pomoc).Count != 0)
+                czesci.Add("oświadczenia");
             return czesci;
         }
 

@@ -105,6 +105,7 @@ namespace Jaltaren.strony.nowe
                 if (!element.CzyPusty())
                     wniosek.uczestnicy.Add(element._Uczestnik);
             }
+            wniosek.oswiadczenia = this.element_oswiadczenia1._Oswiadczenia;
             return wniosek;
         }
 
@@ -119,6 +120,9 @@ namespace Jaltaren.strony.nowe
             element_usluga usluga = wniosek.usluga.czyPusty() ? new element_usluga() : new element_usluga(wniosek.usluga);
             this.ZamienKafelek(this.element_usluga1, usluga);
             this.element_usluga1 = usluga;
+            element_oswiadczenia oswiadczenia = wniosek.oswiadczenia.czyPusty() ? new element_oswiadczenia() : new element_oswiadczenia(wniosek.oswiadczenia);
+            this.ZamienKafelek(this.element_oswiadczenia1, oswiadczenia);
+            this.element_oswiadczenia1 = oswiadczenia;
             this._firma = this.element_firma1._Firma;
             this._usluga = this.element_usluga1._Usluga;
             while (this.flp_uczestnicy.Controls.Count > 0)
