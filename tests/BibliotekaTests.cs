@@ -41,7 +41,7 @@ namespace Jaltaren.Testy
             Assert.False(PKD.isPKDWykluczony("62.01.Z"));
         }
 
-        static Firma DobraFirma()
+        internal static Firma DobraFirma()
         {
             return new Firma
             {
@@ -78,7 +78,7 @@ namespace Jaltaren.Testy
                 ErrorEnum.Firma.DataProwadzenia, ErrorEnum.Firma.NumerRachunku }, f.Valid().ToArray());
         }
 
-        static Usluga DobraUsluga()
+        internal static Usluga DobraUsluga()
         {
             return new Usluga
             {
@@ -105,7 +105,7 @@ namespace Jaltaren.Testy
             Assert.Equal(new[] { ErrorEnum.Usluga.termin_rozpoczecia, ErrorEnum.Usluga.termin_zakonczenia, ErrorEnum.Usluga.zgoda_zkarty }, u.Valid().ToArray());
         }
 
-        static Uczestnik DobryUczestnik()
+        internal static Uczestnik DobryUczestnik()
         {
             return new Uczestnik
             {
@@ -181,7 +181,7 @@ namespace Jaltaren.Testy
             Assert.Equal(8400M, decimal.Parse(u.wymagany_wklad_wlasny));
         }
 
-        static Oswiadczenia DobreOswiadczenia()
+        internal static Oswiadczenia DobreOswiadczenia()
         {
             return new Oswiadczenia
             {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Jaltaren.strony.nowe.biblioteka;
@@ -16,13 +15,12 @@ namespace Jaltaren.Testy
     public class ZapisTests
     {
         // poprawne części wniosku z BibliotekaTests
-        static T Dane<T>(string nazwa) => (T)typeof(BibliotekaTests).GetMethod(nazwa, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
 
         static Wniosek Wniosek()
         {
-            Firma firma = Dane<Firma>("DobraFirma");
-            Usluga usluga = Dane<Usluga>("DobraUsluga");
-            Uczestnik anna = Dane<Uczestnik>("DobryUczestnik"), jan = Dane<Uczestnik>("DobryUczestnik");
+            Firma firma = BibliotekaTests.DobraFirma();
+            Usluga usluga = BibliotekaTests.DobraUsluga();
+            Uczestnik anna = BibliotekaTests.DobryUczestnik(), jan = BibliotekaTests.DobryUczestnik();
             jan.Imie = "Jan"; jan.Nazwisko = "Wiśniewski";
             foreach (Uczestnik u in new[] { anna, jan })
             {
@@ -30,7 +28,7 @@ namespace Jaltaren.Testy
                 u.wymagany_wklad_wlasny = u.kwota_po_refundacji = "_______";
             }
             return new Wniosek { ogolne = new Formularz(), firma = firma, usluga = usluga,
-                uczestnicy = new List<Uczestnik> { anna, jan }, oswiadczenia = Dane<Oswiadczenia>("DobreOswiadczenia") };
+                uczestnicy = new List<Uczestnik> { anna, jan }, oswiadczenia = BibliotekaTests.DobreOswiadczenia() };
         }
 
         [Fact]
