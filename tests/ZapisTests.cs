@@ -35,12 +35,14 @@ namespace Jaltaren.Testy
         public void Robocza_OtwieraSieZTymiSamymiKafelkami()
         {
             Wniosek w = Wniosek();
+            w.firma.PomocPubliczna = true; w.oswiadczenia.Pytanie4 = "";   // pytanie 4 nie dotyczy pomocy publicznej
             string plik = Path.GetTempFileName();
             File.WriteAllText(plik, JsonConvert.SerializeObject(w));   // jak ZapiszPlik
             using (Form1 okno = new Form1())
             {
                 okno.OtworzWniosek(plik);
                 Assert.Equal("Stolarnia Nowak", okno.str_lista1.element_firma1.Tytul);
+                Assert.True(okno.str_lista1.element_oswiadczenia1.Valid());
                 Control.ControlCollection kafelki = okno.str_lista1.flp_uczestnicy.Controls;
                 Assert.Equal(3, kafelki.Count);
                 Assert.Equal("Jan Wiśniewski", ((element_uczestnik)kafelki[1]).Tytul);

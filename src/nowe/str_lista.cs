@@ -125,6 +125,10 @@ namespace Jaltaren.strony.nowe
             this.element_oswiadczenia1 = oswiadczenia;
             this._firma = this.element_firma1._Firma;
             this._usluga = this.element_usluga1._Usluga;
+            // pytania 4 i 17 kafelka oświadczeń zależą od wczytanej firmy i usługi
+            this.element_oswiadczenia1.WezFirmeIUsluge();
+            if (!this.element_oswiadczenia1.CzyPusty())
+                this.element_oswiadczenia1.ZakonczonoEdycje();
             while (this.flp_uczestnicy.Controls.Count > 0)
                 this.flp_uczestnicy.Controls[0].Dispose();
             foreach (Uczestnik u in wniosek.uczestnicy)

@@ -64,8 +64,7 @@ namespace Jaltaren.strony.nowe.elementy
         {
             // kafelek leży wprost na str_lista, jak kafelki firmy i usługi
             ((str_lista)this.Parent).SynchronizacjaFormularzy();
-            _Firma = ((str_lista)this.Parent)._firma;
-            _Usluga = ((str_lista)this.Parent)._usluga;
+            WezFirmeIUsluge();
 
             Strona_Oswiadczenia c = new Strona_Oswiadczenia(ref _Oswiadczenia, DotyczyPytanie17(), CzyDemi());
             // błędy zaznaczane tylko przy ponownym otwarciu wypełnionych oświadczeń
@@ -76,6 +75,13 @@ namespace Jaltaren.strony.nowe.elementy
             _Oswiadczenia = c.Oswiadczenia;
             if (!CzyPusty())
                 ZakonczonoEdycje();
+        }
+
+        // firma i usługa z listy, na której leży kafelek
+        public void WezFirmeIUsluge()
+        {
+            _Firma = ((str_lista)this.Parent)._firma;
+            _Usluga = ((str_lista)this.Parent)._usluga;
         }
 
         public override bool Valid()
