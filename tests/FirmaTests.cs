@@ -190,5 +190,19 @@ namespace Jaltaren.Testy
             Assert.Equal("Rozwój oparty na ICT", firma.PKDsmart_obszar);
             okno.Close();
         }
+
+        // 1.9 TAK/NIE zmienia wiersz 33, a strona rośnie i maleje z nim, więc dół z "Zapisz i zamknij" zostaje w zasięgu
+        [Fact]
+        public void PkdSmart_WysokoscStronyIdzieZaWierszem()
+        {
+            Strona_Firma okno = Okno();
+            str_firmowa s = okno.str_firmowa1;
+            Func<float> wiersze = () => s.tableLayoutPanel1.RowStyles.Cast<System.Windows.Forms.RowStyle>().Sum(r => r.Height);
+            s.pkd_tak.Checked = true;
+            Assert.Equal(wiersze(), s.Height);
+            s.pkd_nie.Checked = true;
+            Assert.Equal(wiersze(), s.Height);
+            okno.Close();
+        }
     }
 }

@@ -401,6 +401,7 @@ namespace Jaltaren.strony.nowe
 
         private void checkBox1_CheckedChanged(object sender, System.EventArgs e)
         {
+            Height -= (int)tableLayoutPanel1.RowStyles[33].Height;
             if (pkd_tak.Checked)
             {
                 // Checking "yes" marks the code as improper until SprawdzamyCzyJestesSmart finds a
@@ -423,10 +424,12 @@ namespace Jaltaren.strony.nowe
                 cb_smart.SelectedIndex = -1;
                
             }
+            Height += (int)tableLayoutPanel1.RowStyles[33].Height;
         }
 
         private void checkBox2_CheckedChanged(object sender, System.EventArgs e)
         {
+            Height -= (int)tableLayoutPanel1.RowStyles[33].Height;
             if (pkd_nie.Checked)
             {
                 czy_jest_jakis_smart = false;
@@ -443,6 +446,7 @@ namespace Jaltaren.strony.nowe
                 cb_smart.SelectedIndex = -1;
 
             }
+            Height += (int)tableLayoutPanel1.RowStyles[33].Height;
 
         }
 
