@@ -191,17 +191,21 @@ namespace Jaltaren.Testy
             okno.Close();
         }
 
-        // 1.9 TAK/NIE zmienia wiersz 33, a strona rośnie i maleje z nim, więc dół z "Zapisz i zamknij" zostaje w zasięgu
+        // 1.9 TAK/NIE zmienia wiersz 33, a strona rośnie i maleje z nim, więc dół z "Zapisz i zamknij" zostaje w zasięgu;
+        // przewinięcie okna zostaje tam, gdzie było, także gdy jedno pole odznacza drugie
         [Fact]
         public void PkdSmart_WysokoscStronyIdzieZaWierszem()
         {
             Strona_Firma okno = Okno();
             str_firmowa s = okno.str_firmowa1;
             Func<float> wiersze = () => s.tableLayoutPanel1.RowStyles.Cast<System.Windows.Forms.RowStyle>().Sum(r => r.Height);
-            s.pkd_tak.Checked = true;
-            Assert.Equal(wiersze(), s.Height);
-            s.pkd_nie.Checked = true;
-            Assert.Equal(wiersze(), s.Height);
+            okno.VerticalScroll.Value = 1000;
+            foreach (System.Windows.Forms.CheckBox pole in new[] { s.pkd_tak, s.pkd_nie, s.pkd_tak })
+            {
+                pole.Checked = true;
+                Assert.Equal(wiersze(), s.Height);
+                Assert.Equal(1000, okno.VerticalScroll.Value);
+            }
             okno.Close();
         }
     }

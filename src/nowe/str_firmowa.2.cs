@@ -401,7 +401,8 @@ namespace Jaltaren.strony.nowe
 
         private void checkBox1_CheckedChanged(object sender, System.EventArgs e)
         {
-            Height -= (int)tableLayoutPanel1.RowStyles[33].Height;
+            ZapiszPozycje();
+            float wiersz33 = tableLayoutPanel1.RowStyles[33].Height;
             if (pkd_tak.Checked)
             {
                 // Checking "yes" marks the code as improper until SprawdzamyCzyJestesSmart finds a
@@ -424,12 +425,14 @@ namespace Jaltaren.strony.nowe
                 cb_smart.SelectedIndex = -1;
                
             }
-            Height += (int)tableLayoutPanel1.RowStyles[33].Height;
+            Height += (int)(tableLayoutPanel1.RowStyles[33].Height - wiersz33);
+            WczytajPozycje();
         }
 
         private void checkBox2_CheckedChanged(object sender, System.EventArgs e)
         {
-            Height -= (int)tableLayoutPanel1.RowStyles[33].Height;
+            ZapiszPozycje();
+            float wiersz33 = tableLayoutPanel1.RowStyles[33].Height;
             if (pkd_nie.Checked)
             {
                 czy_jest_jakis_smart = false;
@@ -446,7 +449,8 @@ namespace Jaltaren.strony.nowe
                 cb_smart.SelectedIndex = -1;
 
             }
-            Height += (int)tableLayoutPanel1.RowStyles[33].Height;
+            Height += (int)(tableLayoutPanel1.RowStyles[33].Height - wiersz33);
+            WczytajPozycje();
 
         }
 
