@@ -76,6 +76,11 @@ namespace Jaltaren.Testy
                 ErrorEnum.Firma.ak_Gmina, ErrorEnum.Firma.Email, ErrorEnum.Firma.REGON, ErrorEnum.Firma.NIP,
                 ErrorEnum.Firma.Wielkosc, ErrorEnum.Firma.DaneWlasciciela, ErrorEnum.Firma.PKD, ErrorEnum.Firma.PKD,
                 ErrorEnum.Firma.DataProwadzenia, ErrorEnum.Firma.NumerRachunku }, f.Valid().ToArray());
+
+            // godzina po południu w dacie rozpoczęcia działalności
+            f = DobraFirma();
+            f.DataProwadzenia = "2015-03-01 13:00:00";
+            Assert.Empty(f.Valid());
         }
 
         internal static Usluga DobraUsluga()
@@ -103,6 +108,11 @@ namespace Jaltaren.Testy
             u = DobraUsluga();
             u.termin_rozpoczecia = "2018-10-01 12:00:00"; u.zgoda_zkarty = "nie";
             Assert.Equal(new[] { ErrorEnum.Usluga.termin_rozpoczecia, ErrorEnum.Usluga.termin_zakonczenia, ErrorEnum.Usluga.zgoda_zkarty }, u.Valid().ToArray());
+
+            // godziny po południu: ponad 10 miesięcy; kwota, która nie jest liczbą
+            u = DobraUsluga();
+            u.termin_rozpoczecia = "2018-06-01 13:00:00"; u.termin_zakonczenia = "2019-06-01 14:00:00"; u.kwota_zl = "1O00";
+            Assert.Equal(new[] { ErrorEnum.Usluga.termin_zakonczenia, ErrorEnum.Usluga.kwota_zl }, u.Valid().ToArray());
         }
 
         internal static Uczestnik DobryUczestnik()
@@ -161,6 +171,14 @@ namespace Jaltaren.Testy
             f.Wielkosc = "średnie"; s.kwota_zl = "1000"; s.kwota_gr = "55"; u.Wiek = "30";
             Assert.Equal(50, u.PrzeliczDofinansowaniePoEdycjiUslugiLubFirmy(null, f, null, s));
             Assert.Equal(500.27M, decimal.Parse(u.wnioskowane_dofinansowanie_kwota));
+
+            // ta sama firma, zmieniona usługa: przelicza; kwota zero nie dzieli przez zero
+            Usluga s2 = DobraUsluga(); s2.kwota_zl = "2000"; s2.kwota_gr = "00";
+            u.PrzeliczDofinansowaniePoEdycjiUslugiLubFirmy(f, f, s, s2);
+            Assert.Equal(1000M, decimal.Parse(u.wnioskowane_dofinansowanie_kwota));
+            s2.kwota_zl = "0"; s2.kwota_gr = "00";
+            Assert.Equal(50, u.PrzeliczDofinansowaniePoEdycjiUslugiLubFirmy(null, f, null, s2));
+            Assert.Equal(0M, decimal.Parse(u.wnioskowane_dofinansowanie_kwota));
 
             // pomoc publiczna, usługa doradcza: mikro 80% z 1000 = 800, połowa wraca
             f = DobraFirma(); f.PomocPubliczna = true;

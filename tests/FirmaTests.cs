@@ -71,6 +71,8 @@ namespace Jaltaren.Testy
             Assert.Equal("mBank", okno.str_firmowa1.text_nazwabanku.Text);
             Klik(okno.str_firmowa1, "d2_Click");
             okno.str_firmowa1.naz2.Text = "Anna Nowak";
+            // adres w subregionie bez wybranego województwa: cztery klucze
+            okno.str_firmowa1.textBox15.Text = "Długa";
             okno.Close();
 
             Firma firma = okno.Firma;
@@ -83,6 +85,7 @@ namespace Jaltaren.Testy
             drugie.Show();
             Assert.True(drugie.str_firmowa1.PobierzDaneZeStrony(null).Equals(firma));
             Assert.True(drugie.str_firmowa1.naz2.Visible);
+            Assert.Equal("Długa", drugie.str_firmowa1.textBox15.Text);
             drugie.Close();
         }
 

@@ -61,7 +61,30 @@ namespace Jaltaren.Testy
                 // małe 70% + 20 za wiek = 90%, obcięte do 80%
                 Assert.Equal("80%", wynik.sumaplus20);
                 Assert.Equal("800.00", wynik.wnioskowane_dofinansowanie_kwota);
+                Assert.Equal("80%", wynik.poziom_dofinansowania);
                 Assert.True(wynik.Pracownik_ok);
+
+                // ISCED 4 to już nie niskie kwalifikacje
+                strona.comboBox4.SelectedItem = "policealne (ISCED 4)";
+                Assert.False(strona.PobierzDaneZeStrony(uczestnik).plus20niskie);
+
+                // z pomocą publiczną wiersze wkładu i refundacji wracają
+                firma.PomocPubliczna = true;
+                usluga.typ_uslugi = "Usługa doradcza";
+                strona.PrzeliczDofinansowanie(firma, usluga, ref uczestnik);
+                Assert.True(((Panel)typeof(str_uczestnik).GetField("panel16", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(strona)).Visible);
+
+                // kraj inny niż Polska czyści województwo i powiat
+                strona.comboBox6.SelectedIndex = 0;
+                strona.comboBox7.SelectedItem = "Niemcy";
+                wynik = strona.PobierzDaneZeStrony(uczestnik);
+                Assert.Null(wynik.Pracownik_Wojewodztwo);
+                Assert.Null(wynik.Pracownik_Powiat);
+
+                // wczytanie osoby bez statusu na rynku pracy na stronę z wybranym statusem
+                strona.comboBox1.SelectedIndex = 0;
+                strona.UstawDaneNaStronie(firma, usluga, new element_uczestnik()._Uczestnik);
+                Assert.Null(strona.comboBox1.SelectedItem);
             }
         }
 

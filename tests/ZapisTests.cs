@@ -104,6 +104,10 @@ namespace Jaltaren.Testy
                 Assert.Contains("Stolarnia Nowak", html);
                 Assert.Contains("Wiśniewski", html);
                 Assert.Contains("FORMULARZ ZGŁOSZENIOWY (" + w.ogolne.CRC + ")", html);
+
+                // PDF, którego konwerter nie zapisał, nie jest otwierany, a pliki tymczasowe znikają
+                Drukowanie.WydrukujWniosek(w, Path.Combine("brak", "wniosek"), true);
+                Assert.False(File.Exists(Path.Combine(Path.GetTempPath(), "wkhtmltopdf.exe")));
             }
             finally
             {

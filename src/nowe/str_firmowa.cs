@@ -336,10 +336,10 @@ namespace Jaltaren.strony.nowe
             {
                 checkBox5.Checked = true;
             }
-            // The address is read only when all five keys are present. Key 1 may be missing
-            // because PobierzDaneZeStrony writes it only when comboBox5 has a selection, and in
-            // that case the dictionary holds four entries and nothing here is read.
-            if (_firma.SubregionPoznanskiAdres != null && _firma.SubregionPoznanskiAdres.Count == 5)
+            // Keys 2 to 5 are always present. Key 1 may be missing because PobierzDaneZeStrony
+            // writes it only when comboBox5 has a selection, and then the dictionary holds four
+            // entries.
+            if (_firma.SubregionPoznanskiAdres != null && _firma.SubregionPoznanskiAdres.Count >= 4)
             {
                 if (_firma.SubregionPoznanskiAdres.ContainsKey(1))
                 {
@@ -543,8 +543,8 @@ namespace Jaltaren.strony.nowe
             {
                 _firma.SubregionPoznanski = true;
             }
-            // Key 1 is written only when comboBox5 has a selection. The loader requires exactly
-            // five keys, so without a selection the other four values are not reloaded either.
+            // Key 1 is written only when comboBox5 has a selection; the loader reads the other
+            // four values either way.
             _firma.SubregionPoznanskiAdres = new Dictionary<int, string>();
             if (comboBox5.SelectedItem != null)
             {

@@ -476,6 +476,7 @@ namespace Jaltaren.strony.nowe
             Question20Label.BackColor = System.Drawing.Color.White;
             Question21Label.BackColor = System.Drawing.Color.White;
             label2.BackColor = System.Drawing.Color.White;
+            label28.BackColor = System.Drawing.Color.White;
 
             foreach(ErrorEnum.Oswiadczenia e in lista_error)
             {
@@ -582,6 +583,7 @@ namespace Jaltaren.strony.nowe
 "</font></body></html>";
 
             inf.ShowDialog();
+            inf.Dispose();
 
         }
 

@@ -191,6 +191,9 @@ namespace Jaltaren.strony.nowe
             this.panel2.Visible = true;
             this.panel3.Visible = true;
             this.panel7.Visible = true;
+            this.panel15.Visible = true;
+            this.panel16.Visible = true;
+            this.panel17.Visible = true;
             this.lb405.Visible = true;
             this.lb405.Enabled = true;
             this.lb406.Visible = true;
@@ -503,9 +506,10 @@ namespace Jaltaren.strony.nowe
             {
                 _uczestnik.plus20wiek = true;
             }
-            // Of the education items in comboBox4, only "wyższe (ISCED 5-8)" contains a 5. Every
-            // other non-empty choice, including ISCED 4, sets the low-qualification flag.
-            if (_uczestnik.Wyksztalcenie != null && !(_uczestnik.Wyksztalcenie == "") && !_uczestnik.Wyksztalcenie.Contains("5"))
+            // Of the education items in comboBox4, only "policealne (ISCED 4)" and "wyższe (ISCED 5-8)"
+            // contain a 4 or a 5. Every other non-empty choice, up to ISCED 3, sets the
+            // low-qualification flag.
+            if (_uczestnik.Wyksztalcenie != null && !(_uczestnik.Wyksztalcenie == "") && !_uczestnik.Wyksztalcenie.Contains("4") && !_uczestnik.Wyksztalcenie.Contains("5"))
             {
                 _uczestnik.plus20niskie = true;
             }
@@ -515,7 +519,7 @@ namespace Jaltaren.strony.nowe
             }
             _uczestnik.sumaplus20 = this.sumaplus20.Text;
             // These copy the label texts back as shown, so suffixes such as " PLN" are included.
-            _uczestnik.poziom_dofinansowania = this.tb_wnioskowana_kwota.Text;
+            _uczestnik.poziom_dofinansowania = this.sumaplus20.Text;
             _uczestnik.wnioskowane_dofinansowanie_kwota = this.tb_wnioskowana_kwota.Text;
             _uczestnik.poziom_po_korekcie = this.textBox3.Text;
             _uczestnik.wymagany_wklad_wlasny = this.label32.Text;
@@ -683,7 +687,8 @@ namespace Jaltaren.strony.nowe
                         this.lb_u29.BackColor = Color.IndianRed;
                         break;
                     case ErrorEnum.Uczestnik.Pracownik_Niekorzystny:
-                    // Both disadvantage questions report on lb_u31.
+                        this.lb_u30.BackColor = Color.IndianRed;
+                        break;
                     case ErrorEnum.Uczestnik.Pracownik_Szczegolnie_Niekorzystny:
                         this.lb_u31.BackColor = Color.IndianRed;
                         break;
@@ -730,7 +735,7 @@ namespace Jaltaren.strony.nowe
         /// </summary>
         private void comboBox6_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string text = this.comboBox6.SelectedItem.ToString();
+            string text = this.comboBox6.SelectedItem?.ToString();
             if (text == "Poznań")
             {
                 this.textBox20.Text = "m.Poznań";
@@ -745,9 +750,9 @@ namespace Jaltaren.strony.nowe
             if (this.comboBox7.SelectedItem.ToString() != "Polska")
             {
                 this.comboBox5.Enabled = false;
-                this.comboBox5.SelectedValue = "";
+                this.comboBox5.SelectedIndex = -1;
                 this.comboBox6.Enabled = false;
-                this.comboBox6.SelectedValue = "";
+                this.comboBox6.SelectedIndex = -1;
                 this.textBox20.Enabled = false;
                 this.textBox20.Text = "";
                 this.textBox1.Text = "";
@@ -773,6 +778,8 @@ namespace Jaltaren.strony.nowe
             // The powiat list is rebuilt for every voivodeship change, so any earlier powiat
             // selection is lost.
             this.comboBox6.Items.Clear();
+            if (this.comboBox5.SelectedItem == null)
+                return;
             foreach (string item in Generator.WojewodztwaPowiaty[this.comboBox5.SelectedItem.ToString()])
             {
                 this.comboBox6.Items.Add(item);
@@ -1070,7 +1077,7 @@ namespace Jaltaren.strony.nowe
             // Resetting the employment type runs comboBox11_SelectedIndexChanged first if it had a
             // selection. The height set below then overrides the one that handler set.
             this.comboBox11.SelectedIndex = -1;
-            if (this.comboBox1.SelectedItem.ToString() == "Osoba pracująca (pracująca w MMŚP)")
+            if (this.comboBox1.SelectedItem?.ToString() == "Osoba pracująca (pracująca w MMŚP)")
             {
                 // RowStyles[21] is the row holding panel2 with the employment details.
                 this.tableLayoutPanel1.RowStyles[21].Height = 100f;

@@ -67,9 +67,9 @@ namespace Jaltaren.strony.nowe
             this.textBox5.Text = _usluga.podmiot_miejscowosc;
             // Terminy zapisane tak, jak czyta je Usluga.Valid; brak daty zostawia dzisiejszą.
             DateTime data;
-            if (DateTime.TryParseExact(_usluga.termin_rozpoczecia, "yyyy-MM-dd hh:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out data))
+            if (DateTime.TryParseExact(_usluga.termin_rozpoczecia, new[] { "yyyy-MM-dd hh:mm:ss", "yyyy-MM-dd HH:mm:ss" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out data))
                 this.dateTimePicker1.Value = data;
-            if (DateTime.TryParseExact(_usluga.termin_zakonczenia, "yyyy-MM-dd hh:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out data))
+            if (DateTime.TryParseExact(_usluga.termin_zakonczenia, new[] { "yyyy-MM-dd hh:mm:ss", "yyyy-MM-dd HH:mm:ss" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out data))
                 this.dateTimePicker2.Value = data;
             this.textBox6.Text = _usluga.kwota_zl;
             this.textBox7.Text = _usluga.kwota_gr;

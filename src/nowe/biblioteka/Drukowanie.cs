@@ -302,7 +302,7 @@ namespace Jaltaren.strony.nowe.biblioteka
                                 }
                                 mod2 = !mod2;
 
-                                strona += @"<td>" + t + "</td><tr>";
+                                strona += @"<td>" + t + "</td></tr>";
                             }
                             else
                             {
@@ -349,7 +349,7 @@ namespace Jaltaren.strony.nowe.biblioteka
                                 }
                                 mod2_comm = !mod2_comm;
 
-                                strona += @"<td>" + t + "</td><tr>";
+                                strona += @"<td>" + t + "</td></tr>";
                             }
                             else
                             {
@@ -1326,7 +1326,7 @@ namespace Jaltaren.strony.nowe.biblioteka
                 // After every failed run, eight more line breaks are added before the closing body
                 // tag of both the page and the footer. The padding builds up: after three failures
                 // each file carries 24 extra breaks. If all seven runs fail, no exception is
-                // raised and the code still goes on to open the PDF.
+                // raised, and the PDF is opened below only if a run still wrote it.
                 while (retry < max_retries)
                 {
                     process.UseShellExecute = false;
@@ -1356,29 +1356,35 @@ namespace Jaltaren.strony.nowe.biblioteka
             catch (Exception ex)
             {
                 // Any exception from starting or waiting on the converter is only shown to the
-                // user. The method then still tries to open the PDF and delete the temp files.
+                // user. The method then opens the PDF only if one was written, and deletes the
+                // temp files.
                 System.Windows.Forms.MessageBox.Show(ex.Message);
             }
 
-            if (open_after_complete)
+            try
             {
-                // Opens the PDF with the application Windows associates with .pdf. The path is
-                // relative, so it depends on the working directory being unchanged since the
-                // conversion.
-                System.Diagnostics.Process.Start(filename + ".pdf");
+                if (open_after_complete && System.IO.File.Exists(filename + ".pdf"))
+                {
+                    // Opens the PDF with the application Windows associates with .pdf. The path is
+                    // relative, so it depends on the working directory being unchanged since the
+                    // conversion.
+                    System.Diagnostics.Process.Start(filename + ".pdf");
+                }
             }
-
-            // These deletions run after the viewer has been started. The PDF and the copy written
-            // to test.html are not removed.
-            System.IO.File.Delete(path_source);
-            System.IO.File.Delete(path_1);
-            System.IO.File.Delete(path_2);
-            System.IO.File.Delete(path_3);
-            System.IO.File.Delete(path_4);
-            System.IO.File.Delete(path_foot);
-            System.IO.File.Delete(path_head);
-            System.IO.File.Delete(path_img_2);
-            System.IO.File.Delete(path_img_1);
+            finally
+            {
+                // These deletions run after the viewer has been started, or has failed to start.
+                // The PDF and the copy written to test.html are not removed.
+                System.IO.File.Delete(path_source);
+                System.IO.File.Delete(path_1);
+                System.IO.File.Delete(path_2);
+                System.IO.File.Delete(path_3);
+                System.IO.File.Delete(path_4);
+                System.IO.File.Delete(path_foot);
+                System.IO.File.Delete(path_head);
+                System.IO.File.Delete(path_img_2);
+                System.IO.File.Delete(path_img_1);
+            }
             
         }
     }

@@ -225,7 +225,7 @@ namespace Jaltaren.strony.nowe.biblioteka
             // postal code was not typed.
             if (KodPocztowy.Length < 4) { result.Add(ErrorEnum.Firma.KodPocztowy); }
             if (Ulica.Length == 0) { result.Add(ErrorEnum.Firma.Ulica); }
-            else if (Ulica.IndexOf("\n") > 0) { result.Add(ErrorEnum.Firma.Ulica); }
+            else if (Ulica.IndexOf("\n") >= 0) { result.Add(ErrorEnum.Firma.Ulica); }
             if (Budynek.Length == 0) { result.Add(ErrorEnum.Firma.Budynek); }
 
             // The correspondence address is checked only when a different address was chosen.
@@ -311,10 +311,11 @@ namespace Jaltaren.strony.nowe.biblioteka
             }
             else
             {
-                // The format "hh" is a 12-hour clock, so a stored hour of 13–23 fails to parse.
-                // Any parse failure here is not caught and propagates out of Valid.
-                var prowadzenie = System.DateTime.ParseExact(DataProwadzenia, "yyyy-MM-dd hh:mm:ss", CultureInfo.InvariantCulture);
-                if (  prowadzenie.AddMonths(dataDelta) > System.DateTime.Now )
+                // The page writes "hh" (12-hour, so midnight is "12"); an hour of 13–23 is read as
+                // 24-hour, and a date that reads neither way is an error, not an exception.
+                System.DateTime prowadzenie;
+                if (!System.DateTime.TryParseExact(DataProwadzenia, new[] { "yyyy-MM-dd hh:mm:ss", "yyyy-MM-dd HH:mm:ss" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out prowadzenie)
+                    || prowadzenie.AddMonths(dataDelta) > System.DateTime.Now )
                 {
                     result.Add(ErrorEnum.Firma.DataProwadzenia);
                 }
@@ -328,9 +329,7 @@ namespace Jaltaren.strony.nowe.biblioteka
             if (OsobyUpowaznione.Count > 0)
                 foreach (var item in OsobyUpowaznione)
                 {
-                    // The second element fails only when its length is exactly 1; an empty second
-                    // element passes.
-                    if (item[0].Length == 0 || item[1].Length == 1) { result.Add(ErrorEnum.Firma.OsobyUpowaznione); }
+                    if (item[0].Length == 0 || item[1].Length == 0) { result.Add(ErrorEnum.Firma.OsobyUpowaznione); }
                 }
             if (OsobyUpowaznioneKontakt.Count == 0) { result.Add(ErrorEnum.Firma.OsobyUpowaznioneKontakt); }
             if (OsobyUpowaznioneKontakt.Count > 0)

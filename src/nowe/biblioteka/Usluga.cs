@@ -132,13 +132,14 @@ namespace Jaltaren.strony.nowe.biblioteka
 
             if (termin_rozpoczecia.Length == 0) { result.Add(ErrorEnum.Usluga.termin_rozpoczecia); }
             if (termin_zakonczenia.Length == 0) { result.Add(ErrorEnum.Usluga.termin_zakonczenia); }
-            // If either date is empty or unparseable, the exception is swallowed, so both the
-            // order check and the duration check are skipped. Only the length checks above report
-            // missing dates.
+            // The page writes "hh" (12-hour, so midnight is "12"); an hour of 13–23 is read as
+            // 24-hour. If either date is empty or unparseable, the order and duration checks are
+            // skipped: the length checks above report missing dates, and the catch below marks
+            // both dates when both are given but one cannot be read.
             try
             {
-                var rozpoczecie = System.DateTime.ParseExact(termin_rozpoczecia, "yyyy-MM-dd hh:mm:ss", CultureInfo.InvariantCulture);
-                var zakonczenie = System.DateTime.ParseExact(termin_zakonczenia, "yyyy-MM-dd hh:mm:ss", CultureInfo.InvariantCulture);
+                var rozpoczecie = System.DateTime.ParseExact(termin_rozpoczecia, new[] { "yyyy-MM-dd hh:mm:ss", "yyyy-MM-dd HH:mm:ss" }, CultureInfo.InvariantCulture, DateTimeStyles.None);
+                var zakonczenie = System.DateTime.ParseExact(termin_zakonczenia, new[] { "yyyy-MM-dd hh:mm:ss", "yyyy-MM-dd HH:mm:ss" }, CultureInfo.InvariantCulture, DateTimeStyles.None);
 
                 if (rozpoczecie > zakonczenie)
                 {
@@ -166,11 +167,16 @@ namespace Jaltaren.strony.nowe.biblioteka
             }
             catch
             {
+                if (termin_rozpoczecia.Length > 0 && termin_zakonczenia.Length > 0)
+                {
+                    result.Add(ErrorEnum.Usluga.termin_rozpoczecia);
+                    result.Add(ErrorEnum.Usluga.termin_zakonczenia);
+                }
             }
 
 
             if (kwota_zl.Length == 0) { result.Add(ErrorEnum.Usluga.kwota_zl); }
-            else if( int.Parse(kwota_zl) == 0 ) { result.Add(ErrorEnum.Usluga.kwota_zl); }
+            else if( !int.TryParse(kwota_zl, out int zl) || zl == 0 ) { result.Add(ErrorEnum.Usluga.kwota_zl); }
             if (kwota_gr.Length == 0) { result.Add(ErrorEnum.Usluga.kwota_gr); }
             if (zgoda_zkarty == null || zgoda_zkarty.Length == 0) { result.Add(ErrorEnum.Usluga.zgoda_zkarty); }
             if (zgoda_zkarty != null && zgoda_zkarty.Length > 0)

@@ -212,8 +212,8 @@ namespace Jaltaren.strony.nowe.biblioteka
 
         /// <summary>
         /// Recomputes the funding figures for this participant from the given firm and service and
-        /// returns the funding level as an integer percent. When the firm is unchanged and only the
-        /// service differs, nothing is recomputed and the stored level is returned as it stands.
+        /// returns the funding level as an integer percent. When neither the firm nor the service
+        /// differs, nothing is recomputed and the stored level is returned as it stands.
         /// </summary>
         public int PrzeliczDofinansowaniePoEdycjiUslugiLubFirmy(Firma old_firma, Firma new_firma, Usluga old_usluga, Usluga new_usluga)
         {
@@ -221,16 +221,17 @@ namespace Jaltaren.strony.nowe.biblioteka
             if (old_usluga == null) old_usluga = new Usluga();
             // Null old values are replaced by fresh objects so the Equals calls have a receiver.
             // The empty branch here is the only path that skips the recalculation.
-            if (old_firma.Equals(new_firma) && !old_usluga.Equals(new_usluga)) { }
+            if (old_firma.Equals(new_firma) && old_usluga.Equals(new_usluga)) { }
             else
             {
-                // Both the zloty and grosz parts must be filled in. Otherwise every computed field
-                // keeps its previous value.
-                if (!String.IsNullOrEmpty(new_usluga.kwota_zl) && !String.IsNullOrEmpty(new_usluga.kwota_gr))
+                // Both the zloty and grosz parts must be filled in with numbers. Otherwise every
+                // computed field keeps its previous value.
+                decimal zl, gr;
+                if (decimal.TryParse(new_usluga.kwota_zl, out zl) && decimal.TryParse(new_usluga.kwota_gr, out gr))
                 {
                     // The price is assembled in grosze and then scaled back, e.g. "123" and "45"
                     // give 12345 / 100 = 123.45.
-                    decimal kwota_uslugi = ((decimal.Parse(new_usluga.kwota_zl) * 100) + decimal.Parse(new_usluga.kwota_gr)) / 100;
+                    decimal kwota_uslugi = ((zl * 100) + gr) / 100;
                     decimal bazowe_dofinansowanie = 0M / 100M;
                     decimal maksymalne_dofinansowanie = 80M / 100M;
 
@@ -315,8 +316,8 @@ namespace Jaltaren.strony.nowe.biblioteka
                             wnioskowane_dofinansowanie_decimal = limit;
                         // After capping, the level is recomputed from the real amount. For
                         // example, 20000 zł at 80% gives 16000, capped to 15000, so the corrected
-                        // level is 75.00.
-                        decimal poziom_po_korekcie_decimal = (wnioskowane_dofinansowanie_decimal / kwota_uslugi) * 100;
+                        // level is 75.00. A price of zero keeps the level as it is.
+                        decimal poziom_po_korekcie_decimal = kwota_uslugi == 0 ? poziom_dofinansowania_liczba : (wnioskowane_dofinansowanie_decimal / kwota_uslugi) * 100;
                         poziom_po_korekcie = Math.Round(poziom_po_korekcie_decimal, 2, MidpointRounding.AwayFromZero).ToString("F2");
                         wnioskowane_dofinansowanie_kwota = Math.Round(wnioskowane_dofinansowanie_decimal, 2, MidpointRounding.ToEven).ToString("F2");
                     }
