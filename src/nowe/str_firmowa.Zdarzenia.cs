@@ -61,7 +61,7 @@ namespace Jaltaren.strony.nowe
             // change and WczytajPozycje after it; keep that bracketing in new handlers.
             ZapiszPozycje();
             ShowRow4();
-            WczytajPozycje(); ;
+            WczytajPozycje();
         }
 
         /// <summary>
@@ -217,7 +217,7 @@ namespace Jaltaren.strony.nowe
         /// </summary>
         public void DodajUpowaznienie()
         {
-            if (i < 5)
+            if (liczba_upowaznien < 5)
             {
                 tableLayoutPanel1.RowStyles[40].Height += 74f;
                 GroupBox gb = new GroupBox();
@@ -239,24 +239,24 @@ namespace Jaltaren.strony.nowe
                 tlp.Controls.Add(tb2, 1, 1);
                 tlp.Dock = DockStyle.Fill;
                 gb.Size = new System.Drawing.Size(434, 74);
-                // The caption shows c before the increment below and Name shows
+                // The caption shows litera_upowaznienia before the increment below and Name shows
                 // it after, so the two always differ by one step.
-                gb.Text = c.ToString() + ")";
+                gb.Text = litera_upowaznienia.ToString() + ")";
                 gb.Controls.Add(tlp);
-                i++;
+                liczba_upowaznien++;
                 // The remove button appears only from the second group on, so the first group can
                 // never be removed. It sits beside the last group at y = 12 + (count - 1) * 74,
                 // e.g. 160 for the third.
-                if (i > 1)
+                if (liczba_upowaznien > 1)
                 {
-                    upo_usun.Location = new System.Drawing.Point(488, 12 + (i - 1) * 74);
+                    upo_usun.Location = new System.Drawing.Point(488, 12 + (liczba_upowaznien - 1) * 74);
                     upo_usun.Visible = true;
                 }
                 // The first added group (count 1) takes groupBox_upowaznienie's own position, and
                 // each later one sits 74 px lower.
-                gb.Location = new System.Drawing.Point(groupBox_upowaznienie.Location.X, groupBox_upowaznienie.Location.Y + (i - 1) * 74);
-                c++;
-                gb.Name = c.ToString();
+                gb.Location = new System.Drawing.Point(groupBox_upowaznienie.Location.X, groupBox_upowaznienie.Location.Y + (liczba_upowaznien - 1) * 74);
+                litera_upowaznienia++;
+                gb.Name = litera_upowaznienia.ToString();
                 upo_panel.Controls.Add(gb);
                 Upowaznienia_group.Add(gb);
                 // Name and function boxes are added as a pair, so group k owns Upowaznienia[2k]
@@ -280,11 +280,11 @@ namespace Jaltaren.strony.nowe
             Upowaznienia_group.Remove(Upowaznienia_group.Last());
             Upowaznienia.Remove(Upowaznienia[Upowaznienia.Count - 1]);
             Upowaznienia.Remove(Upowaznienia[Upowaznienia.Count - 1]);
-            i--;
-            c--;
-            if (i > 1)
+            liczba_upowaznien--;
+            litera_upowaznienia--;
+            if (liczba_upowaznien > 1)
             {
-                upo_usun.Location = new System.Drawing.Point(488, 12 + (i - 1) * 74);
+                upo_usun.Location = new System.Drawing.Point(488, 12 + (liczba_upowaznien - 1) * 74);
                 upo_usun.Visible = true;
             }
             else
@@ -496,8 +496,7 @@ namespace Jaltaren.strony.nowe
                 // Characters 3 to 6, after the two check digits, identify the bank; e.g.
                 // "12345678..." gives 3456. The parse runs only after the validator has accepted
                 // the number.
-                int j = int.Parse(mtb_numer.Text.Substring(2, 4));
-                text_nazwabanku.Text = biblioteka.NumerBankowy.ZidentyfikujBank(j);
+                text_nazwabanku.Text = biblioteka.NumerBankowy.ZidentyfikujBank(int.Parse(mtb_numer.Text.Substring(2, 4)));
             }
             else
             {
@@ -553,7 +552,7 @@ namespace Jaltaren.strony.nowe
                         // e.g. "10, 11, ".
                         foreach (string wspierana_branza in Jaltaren.strony.nowe.biblioteka.PKD.smart_list[cb_smart.SelectedIndex]["g"])
                         {
-                            inne_branze += (wspierana_branza + ", ");
+                            inne_branze += wspierana_branza + ", ";
                             if (mtb_pkd.Text.Substring(0, 2) == wspierana_branza)
                             {
                                 czy_jest_jakis_smart = true;

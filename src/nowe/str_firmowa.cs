@@ -14,8 +14,8 @@ namespace Jaltaren.strony.nowe
         wprowadz_dane wpro = new wprowadz_dane();
         private static int pos;
         private int pkd_count = 1;
-        public int i = 1;
-        public char c = 'b';
+        public int liczba_upowaznien = 1;
+        public char litera_upowaznienia = 'b';
         public int j = 1;
         public char d = 'b';
         //lista z upowaznieniami
@@ -232,7 +232,7 @@ namespace Jaltaren.strony.nowe
             // the control shrinks by exactly the space those rows gave up. Example: rows of 40,
             // 30, 30 and 41 take 141 off Height. The row indexes must match the designer layout of
             // tableLayoutPanel1.
-            Height = Height - int.Parse(tableLayoutPanel1.RowStyles[16].Height.ToString()) - int.Parse(tableLayoutPanel1.RowStyles[30].Height.ToString()) - int.Parse(tableLayoutPanel1.RowStyles[31].Height.ToString()) - int.Parse(tableLayoutPanel1.RowStyles[33].Height.ToString());
+            Height = Height - (int)tableLayoutPanel1.RowStyles[16].Height - (int)tableLayoutPanel1.RowStyles[30].Height - (int)tableLayoutPanel1.RowStyles[31].Height - (int)tableLayoutPanel1.RowStyles[33].Height;
             
             tableLayoutPanel1.RowStyles[16].Height = 0F;
             tableLayoutPanel1.RowStyles[30].Height = 0F;
@@ -241,7 +241,7 @@ namespace Jaltaren.strony.nowe
 
             // Row 33 is restored to 41 after being subtracted, so the net change for that row is
             // its designer height minus 41.
-            Height = Height + int.Parse(tableLayoutPanel1.RowStyles[33].Height.ToString());
+            Height = Height + (int)tableLayoutPanel1.RowStyles[33].Height;
 
             // The designer PKD box is always element 0 of lista_pkd. UstawDaneNaStronie writes
             // PKD[0] into it without adding a box, and PobierzDaneZeStrony reads every entry, so
@@ -417,7 +417,7 @@ namespace Jaltaren.strony.nowe
                 }
             }
             czy_jest_jakis_smart = _firma.czy_PKDsmart;
-            if (_firma.czy_PKDsmart == true)
+            if (_firma.czy_PKDsmart)
             {
                 pkd_tak.Checked = true;
                 mtb_pkd.Text = _firma.PKDsmart;
@@ -446,12 +446,12 @@ namespace Jaltaren.strony.nowe
             text_nazwabanku.Text = _firma.NazwaBanku;
 
             // The flag is inverted: demi_tak is checked for false and demi_nie for true, mirroring
-            // PobierzDaneZeStrony. A null value checks neither box.
-            if (_firma.PomocPubliczna == false)
+            // PobierzDaneZeStrony.
+            if (!_firma.PomocPubliczna)
             {
                 demi_tak.Checked = true;
             }
-            if (_firma.PomocPubliczna == true)
+            if (_firma.PomocPubliczna)
             {
                 demi_nie.Checked = true;
             }
@@ -461,17 +461,17 @@ namespace Jaltaren.strony.nowe
                 {
                     upo_imie.Text = _firma.OsobyUpowaznione[0][0];
                     upo_funkcja.Text = _firma.OsobyUpowaznione[0][1];
-                    int j1 = 1;
+                    int nr_osoby = 1;
                     // Person 0 goes into the designer fields. Each extra person adds two boxes,
-                    // name then function, so person j1 sits at Upowaznienia[2*(j1-1)] and
-                    // [2*(j1-1)+1]. The bound Count*2-2 gives Count-1 iterations. Example: with 3
-                    // persons, xd takes 1 and 3, so 2 groups are added.
-                    for (int xd = 1; xd < _firma.OsobyUpowaznione.Count * 2 - 2; xd += 2)
+                    // name then function, so person nr_osoby sits at Upowaznienia[2*(nr_osoby-1)] and
+                    // [2*(nr_osoby-1)+1]. The bound Count*2-2 gives Count-1 iterations. Example: with 3
+                    // persons, poz_funkcji takes 1 and 3, so 2 groups are added.
+                    for (int poz_funkcji = 1; poz_funkcji < _firma.OsobyUpowaznione.Count * 2 - 2; poz_funkcji += 2)
                     {
                         DodajUpowaznienie();
-                        Upowaznienia[xd - 1].Text = _firma.OsobyUpowaznione[j1][0];
-                        Upowaznienia[xd].Text = _firma.OsobyUpowaznione[j1][1];
-                        j1++;
+                        Upowaznienia[poz_funkcji - 1].Text = _firma.OsobyUpowaznione[nr_osoby][0];
+                        Upowaznienia[poz_funkcji].Text = _firma.OsobyUpowaznione[nr_osoby][1];
+                        nr_osoby++;
                     }
                 }
             }
@@ -567,15 +567,14 @@ namespace Jaltaren.strony.nowe
             _firma.DaneKomplementariusza = new string[0];
             if (comboBox2.SelectedItem != null)
             {
-                string tim = "";
-                tim = comboBox2.SelectedItem.ToString();
+                string rodzaj_komplementariusza = comboBox2.SelectedItem.ToString();
 
                 // Partner data is saved only for the legal form at index 3. For other forms an
                 // empty array is saved, which the loader skips.
                 if (comboBox1.SelectedIndex == 3)
                 {
                     _firma.DaneKomplementariusza = new string[9]
-                    {tim,textBox18.Text,textBox8.Text,textBox11.Text,textBox10.Text,textBox9.Text,maskedTextBox1.Text,maskedTextBox7.Text,maskedTextBox8.Text};
+                    {rodzaj_komplementariusza,textBox18.Text,textBox8.Text,textBox11.Text,textBox10.Text,textBox9.Text,maskedTextBox1.Text,maskedTextBox7.Text,maskedTextBox8.Text};
                 }
             }
 
@@ -699,9 +698,9 @@ namespace Jaltaren.strony.nowe
             this.label5.BackColor = Color.White;
             this.label6.BackColor = Color.White;
             this.err_data_rozpoczecia.Visible = false;
-            foreach (ErrorEnum.Firma firma in lista_error)
+            foreach (ErrorEnum.Firma blad in lista_error)
             {
-                switch (firma)
+                switch (blad)
                 {
                     case ErrorEnum.Firma.NazwaFirma:
                         this.lb_f03.BackColor = Color.IndianRed;
@@ -828,7 +827,7 @@ namespace Jaltaren.strony.nowe
             {
                 pos = ((Strona_Firma)this.Parent).VerticalScroll.Value;
             }
-            catch {; };
+            catch { }
         }
 
         public void WczytajPozycje()
