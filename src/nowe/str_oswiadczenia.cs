@@ -525,7 +525,7 @@ namespace Jaltaren.strony.nowe
                 // scroll offset is stored.
                 pos =((Strona_Oswiadczenia)this.Parent).VerticalScroll.Value;
             }
-            catch {; };
+            catch { }
         }
 
         /// <summary>

@@ -499,17 +499,16 @@ namespace Jaltaren.strony.nowe
             {
                 _uczestnik.plus20branza = true;
             }
-            int num = 0;
             // An empty or non-numeric age fails TryParse and gives no age bonus. The bonus starts
             // at exactly 50.
-            if (Int32.TryParse(_uczestnik.Wiek, out num) && num >= 50)
+            if (Int32.TryParse(_uczestnik.Wiek, out int wiek) && wiek >= 50)
             {
                 _uczestnik.plus20wiek = true;
             }
             // Of the education items in comboBox4, only "policealne (ISCED 4)" and "wyższe (ISCED 5-8)"
             // contain a 4 or a 5. Every other non-empty choice, up to ISCED 3, sets the
             // low-qualification flag.
-            if (_uczestnik.Wyksztalcenie != null && !(_uczestnik.Wyksztalcenie == "") && !_uczestnik.Wyksztalcenie.Contains("4") && !_uczestnik.Wyksztalcenie.Contains("5"))
+            if (_uczestnik.Wyksztalcenie != null && _uczestnik.Wyksztalcenie != "" && !_uczestnik.Wyksztalcenie.Contains("4") && !_uczestnik.Wyksztalcenie.Contains("5"))
             {
                 _uczestnik.plus20niskie = true;
             }
@@ -584,9 +583,9 @@ namespace Jaltaren.strony.nowe
             // This message is shown only when umowa_od_90dni is in the list. It is a separate
             // label rather than a coloured one.
             this.err_umowa_od.Visible = false;
-            foreach (ErrorEnum.Uczestnik uczestnik in lista_error)
+            foreach (ErrorEnum.Uczestnik blad in lista_error)
             {
-                switch (uczestnik)
+                switch (blad)
                 {
                     case ErrorEnum.Uczestnik.Imie:
                         this.lb_u03.BackColor = Color.IndianRed;
@@ -735,8 +734,7 @@ namespace Jaltaren.strony.nowe
         /// </summary>
         private void comboBox6_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string text = this.comboBox6.SelectedItem?.ToString();
-            if (text == "Poznań")
+            if (this.comboBox6.SelectedItem?.ToString() == "Poznań")
             {
                 this.textBox20.Text = "m.Poznań";
                 this.textBox1.Text = "Poznań";
@@ -817,7 +815,6 @@ namespace Jaltaren.strony.nowe
             }
             // Today is taken at midnight so the span below is a whole number of days.
             DateTime now = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-            DateTime date = default(DateTime);
             string s = "";
             // A third digit of 2 or 3 marks a 2000s birth. Subtracting 2 from it gives the tens
             // digit of the month. For example, "05231512345" gives "2005" + "0" + "315" =
@@ -841,7 +838,7 @@ namespace Jaltaren.strony.nowe
                 // digits. For example, "85031512345" gives "19850315".
                 s = "19" + this.maskedTextBox2.Text.Substring(0, 6);
             }
-            date = DateTime.ParseExact(s, "yyyyMMdd", null);
+            DateTime date = DateTime.ParseExact(s, "yyyyMMdd", null);
             TimeSpan timeSpan = now - date;
             DateTime dateTime = default(DateTime);
             try
@@ -886,8 +883,7 @@ namespace Jaltaren.strony.nowe
             }
             // The tenth digit gives the sex. Even selects index 0 ("Kobieta") and odd selects
             // index 1 ("Mężczyzna"), so the order of comboBox3 items matters.
-            char c = this.maskedTextBox2.Text[9];
-            switch (c)
+            switch (this.maskedTextBox2.Text[9])
             {
                 case '0':
                 case '2':
@@ -1029,8 +1025,7 @@ namespace Jaltaren.strony.nowe
             {
                 DateTime now = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
                 DateTime date = DateTime.ParseExact(this.maskedTextBox4.Text, "dd-MM-yyyy", null);
-                TimeSpan timeSpan = now - date;
-                DateTime dateTime = new DateTime(timeSpan.Ticks);
+                DateTime dateTime = new DateTime((now - date).Ticks);
                 this.maskedTextBox4.Text = date.Day.ToString("00") + "-" + date.Month.ToString("00") + "-" + date.Year.ToString("0000");
                 this.textBox2.Text = (dateTime.Year - 1).ToString();
             }

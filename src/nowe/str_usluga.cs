@@ -122,9 +122,9 @@ namespace Jaltaren.strony.nowe
             this.lb_u08.BackColor = Color.White;
             this.lb_u09.BackColor = Color.White;
             this.checkBox1.BackColor = Color.White;
-            foreach (ErrorEnum.Usluga usluga in lista_error)
+            foreach (ErrorEnum.Usluga blad in lista_error)
             {
-                switch (usluga)
+                switch (blad)
                 {
                     case ErrorEnum.Usluga.typ_uslugi:
                         this.lb_u011.BackColor = Color.IndianRed;

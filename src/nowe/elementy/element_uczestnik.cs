@@ -68,11 +68,10 @@ namespace Jaltaren.strony.nowe.elementy
             _Usluga = ((str_lista)this.Parent.Parent.Parent)._usluga;
             if (!_blokada)
             {
-                // The name reads as "already filled" but holds czyPusty(), so error highlighting
-                // is preset only for a participant that already has data.
-                bool jestem_juz_wypelniony = _Uczestnik.czyPusty();
+                // Error highlighting is preset only for a participant that already has data.
+                bool jestem_pusty = _Uczestnik.czyPusty();
                 Strona_Uczestnik strona = new Strona_Uczestnik(ref _Firma, ref _Usluga, ref _Uczestnik);
-                if(!jestem_juz_wypelniony)
+                if(!jestem_pusty)
                     strona.str_uczestnik1.UstawErrory(_Uczestnik.Valid());
                 
                 strona.ShowDialog();
