@@ -9,7 +9,7 @@ namespace Jaltaren.strony.nowe.biblioteka
         {
             // Sprawdzenie dostępności aktualizacji            
             Aktualizacja aktualizacja = new Aktualizacja();
-            if (aktualizacja.isUpdateNeeded(debug) == true)
+            if (aktualizacja.isUpdateNeeded(debug))
             {                
                 // Both answers return true, so a caller sees true whenever an update exists,
                 // whether or not it was installed.
@@ -41,7 +41,7 @@ namespace Jaltaren.strony.nowe.biblioteka
                     // The running file is skipped so the program never offers to delete itself.
                     if (file.Name != nazwa)
                     {
-                        if(MessageBox.Show("Wykryto starą wersję Generatora (plik: " + file.Name + "). W związku, iż nie jest ona potrzebna można ją bezpiecznie usunąć. Czy usunąć?", "Pytanie (" + nazwa.ToString() + ")", System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
+                        if(MessageBox.Show("Wykryto starą wersję Generatora (plik: " + file.Name + "). W związku, iż nie jest ona potrzebna można ją bezpiecznie usunąć. Czy usunąć?", "Pytanie (" + nazwa + ")", System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
                         {
                             // A failed delete, for example a locked file, only shows a message;
                             // the loop goes on to the next file.

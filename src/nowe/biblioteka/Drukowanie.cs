@@ -649,12 +649,12 @@ namespace Jaltaren.strony.nowe.biblioteka
 
                 string p_branza = zero_p;
                 string p_wiek = zero_p;
-                string p_incomemaly = zero_p;
-                string p_ositemale = zero_p;
+                string p_niskie = zero_p;
+                string p_usluga = zero_p;
                 if (u.plus20branza) { p_branza = "20%"; }
                 if (u.plus20wiek) { p_wiek = "20%"; }
-                if (u.plus20niskie) { p_incomemaly = "20%"; }
-                if (u.plus20usluga) { p_ositemale = "20%"; }
+                if (u.plus20niskie) { p_niskie = "20%"; }
+                if (u.plus20usluga) { p_usluga = "20%"; }
 
                 strona += @"<!-- uczestnik dofinansowanie -->" + Environment.NewLine +
                        @"<table>" + Environment.NewLine;
@@ -685,8 +685,8 @@ namespace Jaltaren.strony.nowe.biblioteka
 
                     strona += @"<tr><td>" + str_u.lb405.Text + @"</td><td>" + p_branza + @"</td></tr>" + Environment.NewLine +
                         @"<tr><td>" + str_u.lb406.Text + @"</td><td>" + p_wiek + @"</td></tr>" + Environment.NewLine +
-                        @"<tr><td>" + str_u.lb407.Text + @"</td><td>" + p_incomemaly + @"</td></tr>" + Environment.NewLine +
-                        @"<tr><td>" + str_u.lb408.Text + @"</td><td>" + p_ositemale + @"</td></tr>" + Environment.NewLine +
+                        @"<tr><td>" + str_u.lb407.Text + @"</td><td>" + p_niskie + @"</td></tr>" + Environment.NewLine +
+                        @"<tr><td>" + str_u.lb408.Text + @"</td><td>" + p_usluga + @"</td></tr>" + Environment.NewLine +
                         @"<tr><td>" + str_u.lb409.Text + @"</td><td>" + u.sumaplus20 + @"%</td></tr>" + Environment.NewLine +
                         @"<tr><td>" + str_u.lb411.Text + @"</td><td>" + u.wnioskowane_dofinansowanie_kwota + @"</td></tr>" + Environment.NewLine;
 

@@ -23,13 +23,10 @@ namespace Jaltaren.strony.nowe.biblioteka
                 FileInfo NazwaPliku = new FileInfo(sciezka_pliku);
 
 
-                string zero = "003";
-
-
                 // The file content is the text "warp003:" followed by the encrypted JSON. A reader
                 // must remove everything up to and including the first colon before decrypting.
                 // Any existing file is overwritten.
-                File.WriteAllText(sciezka_pliku, "warp" + zero + ":" + Kryptografia.Encrypt(JsonConvert.SerializeObject(wniosek)));
+                File.WriteAllText(sciezka_pliku, "warp003:" + Kryptografia.Encrypt(JsonConvert.SerializeObject(wniosek)));
 
                 MessageBox.Show("Wniosek Kompletny został zapisany na Państwa komputerze." + System.Environment.NewLine + "Lokalizacja: " + sciezka_pliku);
 

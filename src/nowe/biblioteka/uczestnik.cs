@@ -143,7 +143,7 @@ namespace Jaltaren.strony.nowe.biblioteka
             uczestnik_zerowy.Pracownik_Telefon  = "48";
             // The first comparison catches an object whose fields were never assigned: null
             // strings, false and 0.
-            if (Porownaj(uczestnik_zerowy,true) == true) return true;
+            if (Porownaj(uczestnik_zerowy,true)) return true;
 
 
             uczestnik_zerowy.Imie = "";
@@ -232,7 +232,7 @@ namespace Jaltaren.strony.nowe.biblioteka
                     // The price is assembled in grosze and then scaled back, e.g. "123" and "45"
                     // give 12345 / 100 = 123.45.
                     decimal kwota_uslugi = ((zl * 100) + gr) / 100;
-                    decimal bazowe_dofinansowanie = 0M / 100M;
+                    decimal bazowe_dofinansowanie = 0M;
                     decimal maksymalne_dofinansowanie = 80M / 100M;
 
                     // The base share depends on firm size: mikro 80%, małe 70%, średnie 50%. Any
@@ -244,34 +244,33 @@ namespace Jaltaren.strony.nowe.biblioteka
                             case "mikro": bazowe_dofinansowanie = 80M / 100M; break;
                             case "małe": bazowe_dofinansowanie = 70M / 100M; break;
                             case "średnie": bazowe_dofinansowanie = 50M / 100M; break;
-                            default: bazowe_dofinansowanie = 0M / 100M; break;
+                            default: bazowe_dofinansowanie = 0M; break;
                         }
                     }
                     else
                     {
-                        bazowe_dofinansowanie = 0M / 100M;
+                        bazowe_dofinansowanie = 0M;
                     }
 
-                    int bz = Decimal.ToInt32(bazowe_dofinansowanie * 100);
-                    bazowy_poziom_dofinansowania = bz.ToString();
+                    bazowy_poziom_dofinansowania = Decimal.ToInt32(bazowe_dofinansowanie * 100).ToString();
 
 
-                    // l counts the +20 bonuses. Each bonus flag is reset first, so a condition
+                    // liczba_premii counts the +20 bonuses. Each bonus flag is reset first, so a condition
                     // that no longer holds clears its flag on recalculation.
-                    int l = 0;
+                    int liczba_premii = 0;
 
                     plus20branza = false;
                     if(new_firma.czy_PKDsmart)
                     {
-                        l++;
+                        liczba_premii++;
                         plus20branza = true;
                     }
 
-                    int x = 0;
+                    int wiek = 0;
                     plus20wiek = false;
-                    if (int.TryParse(this.Wiek, out x) && x >= 50)
+                    if (int.TryParse(this.Wiek, out wiek) && wiek >= 50)
                     {
-                        l++;
+                        liczba_premii++;
                         plus20wiek = true;
                     }
 
@@ -280,22 +279,22 @@ namespace Jaltaren.strony.nowe.biblioteka
                     // low education.
                     if(this.Wyksztalcenie != null && this.Wyksztalcenie != "" && !this.Wyksztalcenie.Contains("4") && !this.Wyksztalcenie.Contains("5"))
                     {
-                        l++;
+                        liczba_premii++;
                         plus20niskie = true;
                     }
 
                     plus20usluga = false;
                     if (!String.IsNullOrEmpty(new_usluga.zgoda_zkarty) && new_usluga.zgoda_zkarty.ToLower() == "tak" && new_usluga.kod_kwalifikacji.Length > 0)
                     {
-                        l++;
+                        liczba_premii++;
                         plus20usluga = true;
                     }
 
                     // Each bonus adds 20 points, and the total is capped at 80%. For example, małe
                     // (70%) with two bonuses gives 110%, which is cut to 80%.
-                    decimal procent_dofinansowania = bazowe_dofinansowanie + ((decimal)l) * (20M / 100M);
+                    decimal procent_dofinansowania = bazowe_dofinansowanie + liczba_premii * (20M / 100M);
                     
-                    if (maksymalne_dofinansowanie != (0 / 100M) && procent_dofinansowania > maksymalne_dofinansowanie)
+                    if (maksymalne_dofinansowanie != 0 && procent_dofinansowania > maksymalne_dofinansowanie)
                         procent_dofinansowania = maksymalne_dofinansowanie;
 
                     sumaplus20 = Decimal.ToInt32(procent_dofinansowania * 100).ToString();
@@ -310,8 +309,7 @@ namespace Jaltaren.strony.nowe.biblioteka
                     {
                         int poziom_dofinansowania_liczba = Decimal.ToInt32(procent_dofinansowania * 100);
                         poziom_dofinansowania = poziom_dofinansowania_liczba.ToString() + "%";
-                        decimal procent_dofinansowania_x100 = (decimal)poziom_dofinansowania_liczba / 100M;
-                        decimal wnioskowane_dofinansowanie_decimal = Math.Truncate(100M * kwota_uslugi * procent_dofinansowania_x100) / 100M;
+                        decimal wnioskowane_dofinansowanie_decimal = Math.Truncate(100M * kwota_uslugi * (poziom_dofinansowania_liczba / 100M)) / 100M;
                         if (wnioskowane_dofinansowanie_decimal > limit)
                             wnioskowane_dofinansowanie_decimal = limit;
                         // After capping, the level is recomputed from the real amount. For
@@ -328,7 +326,7 @@ namespace Jaltaren.strony.nowe.biblioteka
                         decimal wartosc_dofinansowania_wnioskowana = kwota_uslugi * procent_dofinansowania;
                         wartosc_dofinansowania_wnioskowana = Math.Truncate(100M * wartosc_dofinansowania_wnioskowana) / 100M;
 
-                        decimal wklad_wlasny = 0M / 100M;
+                        decimal wklad_wlasny = 0M;
                         decimal refundacja = 0M;
                         decimal wklad_wlasny_kwota;
                         decimal refundacja_kwota;
@@ -396,7 +394,7 @@ namespace Jaltaren.strony.nowe.biblioteka
                         }
                         // In this branch the level is stored without "%". The return statement
                         // below strips "%" so that both forms parse.
-                        poziom_dofinansowania = (Decimal.ToInt32(procent_dofinansowania * 100)).ToString();
+                        poziom_dofinansowania = Decimal.ToInt32(procent_dofinansowania * 100).ToString();
                         refundacja = Math.Truncate(100M * refundacja) / 100M;
                         refundacja_kwota = refundacja;
                         // The own contribution is taken from the refund before the 15000 cap is
@@ -432,7 +430,7 @@ namespace Jaltaren.strony.nowe.biblioteka
             if (Nazwisko.Length == 0) bledy.Add(ErrorEnum.Uczestnik.Nazwisko);
             // Without a PESEL, a valid birth date is required instead. With a PESEL, the birth
             // date is not checked.
-            if (brak_pesel == true)
+            if (brak_pesel)
             {
                 if (data_urodzenia.Length == 0) bledy.Add(ErrorEnum.Uczestnik.data_urodzenia);
                 if (data_urodzenia.Length != 0)
@@ -446,9 +444,9 @@ namespace Jaltaren.strony.nowe.biblioteka
                     if (biblioteka.PESEL.PeselValidate(PESEL) == false)
                         bledy.Add(ErrorEnum.Uczestnik.PESEL);
             }
-            if (String.IsNullOrEmpty(plec) == true) bledy.Add(ErrorEnum.Uczestnik.plec);
-            if (String.IsNullOrEmpty(Wiek) == true && Wiek != "0") bledy.Add(ErrorEnum.Uczestnik.Wiek);
-            if (String.IsNullOrEmpty(Wyksztalcenie) == true) bledy.Add(ErrorEnum.Uczestnik.Wyksztalcenie);
+            if (String.IsNullOrEmpty(plec)) bledy.Add(ErrorEnum.Uczestnik.plec);
+            if (String.IsNullOrEmpty(Wiek) && Wiek != "0") bledy.Add(ErrorEnum.Uczestnik.Wiek);
+            if (String.IsNullOrEmpty(Wyksztalcenie)) bledy.Add(ErrorEnum.Uczestnik.Wyksztalcenie);
 
             // The voivodeship, district and commune are required only for an address in Poland.
             if (String.IsNullOrEmpty(Pracownik_Kraj)) bledy.Add(ErrorEnum.Uczestnik.Pracownik_Kraj);
