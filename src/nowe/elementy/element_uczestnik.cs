@@ -86,10 +86,10 @@ namespace Jaltaren.strony.nowe.elementy
                 }
                 // Any failure while adding the next blank tile is swallowed, so closing the dialog
                 // never throws here.
-                Control control_zmienny = this.Parent.Parent.Parent;
+                Control lista = this.Parent.Parent.Parent;
                 try
                 {                    
-                    ((str_lista)control_zmienny).DodajNowegoPracownika();                    
+                    ((str_lista)lista).DodajNowegoPracownika();                    
                 }
                 catch { }
             }
