@@ -266,9 +266,8 @@ namespace Jaltaren.strony.nowe.biblioteka
                         plus20branza = true;
                     }
 
-                    int wiek = 0;
                     plus20wiek = false;
-                    if (int.TryParse(this.Wiek, out wiek) && wiek >= 50)
+                    if (int.TryParse(this.Wiek, out int wiek) && wiek >= 50)
                     {
                         liczba_premii++;
                         plus20wiek = true;
